@@ -1,0 +1,18 @@
+using System.Windows.Forms;
+
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Grid.ViewInfo;
+using cn.com.wq.ashen;
+
+namespace cn.com.wq.ashen.Oversee
+{
+    public partial class FrmBTXS : Form
+    {
+        /// <summary>
+        /// Only fits parameterless void methods; changing the signature breaks every target.
+        /// </summary>
+        private delegate void OnTimeFreshShowDataDelegate();
+    }
+}
