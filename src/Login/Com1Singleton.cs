@@ -25,6 +25,7 @@ namespace cn.com.wq.ashen.Login
 
         public bool isAvailable = true;                                                                     // 此托单独写操作控制信息
         public Hashtable machinePinHashTable = new Hashtable();                                             // 机台号和CODYSYS-PIN码的哈希关系
+        public Hashtable icCardHashTable = new Hashtable();                                                 // 机台号和温湿度读取对象的哈希关系
 
         #region 与Com口通讯接口的处理
 

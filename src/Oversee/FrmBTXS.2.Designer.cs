@@ -4,7 +4,6 @@ namespace cn.com.wq.ashen.Oversee
     using System.Drawing;
     using DevExpress.XtraBars;
     using DevExpress.XtraLayout;
-    using DevExpress.Utils.Drawing;
     using System.Windows.Forms;
     using DevExpress.XtraEditors;
 

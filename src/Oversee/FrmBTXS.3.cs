@@ -4,13 +4,8 @@ using System.Windows.Forms;
 using DevExpress.XtraGauges.Core.Drawing;
 using DevExpress.XtraGauges.Core.Model;
 using DevExpress.XtraGauges.Win.Gauges.Linear;
-using DevExpress.XtraGauges.Win.Gauges.State;
-using DevExpress.XtraGauges.Win.Gauges.Circular;
-using DevExpress.XtraGauges.Win.Gauges.Pie;
-using DevExpress.XtraGauges.Win.Gauges.Digital;
 using DevExpress.XtraGauges.Core.Base;
 using DevExpress.XtraGauges.Win;
-using ashen_com;
 
 namespace cn.com.wq.ashen.Oversee {
     public partial class FrmBTXS : System.Windows.Forms.Form {

@@ -2,8 +2,6 @@ using System.Windows.Forms;
 
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using cn.com.wq.ashen;
 
 namespace cn.com.wq.ashen.Oversee

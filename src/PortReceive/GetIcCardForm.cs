@@ -53,7 +53,7 @@ namespace cn.com.wq.ashen.PortReceive
             this.InitHashTable("3#", 3);
             // The singleton receives this same table instance, so later changes to the cards are
             // visible there too.
-            Com2Singleton.instance.icCardHashTable = this.icCardHashTable;
+            Com1Singleton.instance.icCardHashTable = this.icCardHashTable;
 
             //启动获取温湿度数据的线程
             if (onTimeFreshShowDataThread == null)
@@ -192,9 +192,9 @@ namespace cn.com.wq.ashen.PortReceive
                         string strMachineWatchControlState = oIcCard.MachineWetness;
                         string[] strMachineWatchControlArr = null;
                         //获取湿度调节的启停状态
-                        if (Com2Singleton.instance.isAvailable)
+                        if (Com1Singleton.instance.isAvailable)
                         {
-                            string sWatchControlCommand = Com2Singleton.instance.GetReceiveCommand(oIcCard.MachineControlWetness, 1, 2);
+                            string sWatchControlCommand = Com1Singleton.instance.GetReceiveCommand(oIcCard.MachineControlWetness, 1, 2);
                             strMachineWatchControlArr = sWatchControlCommand.Split(' ');
 
                             // A status reply must split into exactly nine space-separated tokens.
@@ -211,7 +211,7 @@ namespace cn.com.wq.ashen.PortReceive
                                 }
                             }
                             //获取温湿度信息
-                            string sWetnessCommand = Com2Singleton.instance.GetReceiveCommand(strMachineWatchControlState, 1, 2);
+                            string sWetnessCommand = Com1Singleton.instance.GetReceiveCommand(strMachineWatchControlState, 1, 2);
 
                             // The last exchange is recorded whether or not the reply later passes
                             // validation.
@@ -287,7 +287,7 @@ namespace cn.com.wq.ashen.PortReceive
                                     //发送按出温湿度启停按钮的命令
                                     if (this.PressMachineControlButton(oIcCard))
                                     {
-                                        string sControlCommand = Com2Singleton.instance.GetReceiveCommand(oIcCard.MachineControlWetness, 1, 2);
+                                        string sControlCommand = Com1Singleton.instance.GetReceiveCommand(oIcCard.MachineControlWetness, 1, 2);
                                         strMachineWatchControlArr = sControlCommand.Split(' ');
 
                                         if (strMachineWatchControlArr.Length == 9)
@@ -395,13 +395,13 @@ namespace cn.com.wq.ashen.PortReceive
             // the first rejected reply, and one toggle blocks the loop for the other machines for
             // at least three seconds.
             bool isSucceed = false;
-            if (this.IsReceiveControlCommandRight(Com2Singleton.instance.GetReceiveCommand(oIcCard.MachineControlInit, 1, 2), oIcCard.MachineControlAddr))
+            if (this.IsReceiveControlCommandRight(Com1Singleton.instance.GetReceiveCommand(oIcCard.MachineControlInit, 1, 2), oIcCard.MachineControlAddr))
             {
                 Thread.Sleep(500);
-                if (this.IsReceiveControlCommandRight(Com2Singleton.instance.GetReceiveCommand(oIcCard.MachineControlPress, 1, 2), oIcCard.MachineControlAddr))
+                if (this.IsReceiveControlCommandRight(Com1Singleton.instance.GetReceiveCommand(oIcCard.MachineControlPress, 1, 2), oIcCard.MachineControlAddr))
                 {
                     Thread.Sleep(500);
-                    if (this.IsReceiveControlCommandRight(Com2Singleton.instance.GetReceiveCommand(oIcCard.MachineControlInit, 1, 2), oIcCard.MachineControlAddr))
+                    if (this.IsReceiveControlCommandRight(Com1Singleton.instance.GetReceiveCommand(oIcCard.MachineControlInit, 1, 2), oIcCard.MachineControlAddr))
                     {
                         Thread.Sleep(2000);
                         isSucceed = true;
@@ -434,7 +434,7 @@ namespace cn.com.wq.ashen.PortReceive
                 sCommand = oIcCard.MachineControlInit;
             }
 
-            return this.IsReceiveControlCommandRight(Com2Singleton.instance.GetReceiveCommand(sCommand, 1, 2), oIcCard.MachineControlAddr);
+            return this.IsReceiveControlCommandRight(Com1Singleton.instance.GetReceiveCommand(sCommand, 1, 2), oIcCard.MachineControlAddr);
         }
 
         /// <summary>

@@ -6,7 +6,6 @@ using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;
-using DevExpress.XtraGrid.Columns;
 using cn.com.wq.ashen.Login;
 using System.Text;
 using System.Drawing.Drawing2D;
