@@ -79,7 +79,14 @@ namespace cn.com.wq.ashen.Tests
         {
             try
             {
-                return oTarget.GetType().GetMethod(sMethod, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).Invoke(oTarget, oArgs);
+                foreach (MethodInfo m in oTarget.GetType().GetMethods(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance))
+                {
+                    if (m.Name == sMethod && m.GetParameters().Length == oArgs.Length)
+                    {
+                        return m.Invoke(oTarget, oArgs);
+                    }
+                }
+                throw new MissingMethodException(sMethod);
             }
             catch (TargetInvocationException ex)
             {
