@@ -30,6 +30,7 @@ namespace System.Data.OleDb
             oBuilder.Server = ConfigurationManager.AppSettings["OleDbStandIn.Server"];
             oBuilder.UserID = ConfigurationManager.AppSettings["OleDbStandIn.User"];
             oBuilder.Database = sCatalog ?? Path.GetFileNameWithoutExtension(sDataSource);
+            oBuilder.NoBackslashEscapes = true;
             oMySqlConnection = new MySqlConnection(oBuilder.ConnectionString);
         }
 
