@@ -56,6 +56,7 @@ namespace cn.com.wq.ashen.PortReceive
             {
                 return;
             }
+            this.OnLoad();
         }
 
         protected virtual void OnLoad()
@@ -81,6 +82,9 @@ namespace cn.com.wq.ashen.PortReceive
                 {
                     this.max_num = decimal.Parse(resultSet.Tables["max_value"].Rows[0]["max_value"].ToString());
                 }
+                // 读到满量程值后再绑定接收事件并打开串口
+                oReceiveSerialPort.DataReceived += new SerialDataReceivedEventHandler(ReceiveSerialPort_DataReceived);
+                oReceiveSerialPort.Open();
             }
             catch (Exception exp)
             {
