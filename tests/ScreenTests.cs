@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Configuration;
 using System.Data;
 using System.Drawing;
@@ -164,9 +165,9 @@ namespace cn.com.wq.ashen.Tests
                 Ui.Call(oForm, "OnLoad");
                 ((DataTable)((GridControl)oForm.Controls["gridControl1"]).DataSource).Rows[0]["max_value"] = 1e15m;
                 Exception oError = null;
-                var texts = Ui.Answer(null, delegate { oError = Record.Exception(() => Ui.Call(oForm, "Save")); });
+                List<string> texts = Ui.Answer(null, delegate { oError = Record.Exception(() => Ui.Call(oForm, "Save")); });
 
-                Assert.NotNull(oError);
+                Assert.Contains("max_value", oError.Message);
                 Assert.Equal(new[] { "参数保存时发生错误" }, texts);
                 Assert.Equal(0, Query("select id from setup_value").Rows.Count);
             }
