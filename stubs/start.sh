@@ -36,7 +36,8 @@ done
 # 已在运行的不再启动；socat 重启过时设备替身随之重启。
 SERIAL_DEV="$ROOT/run/dev"
 mkdir -p "$SERIAL_DEV"
-serial_alive() { [ -f "$SERIAL_DEV/$1.pid" ] && kill -0 "$(cat "$SERIAL_DEV/$1.pid")" 2>/dev/null; }
+# 活着（不是已退出未回收的僵尸）才算在运行
+serial_alive() { [ -f "$SERIAL_DEV/$1.pid" ] && ps -o stat= -p "$(cat "$SERIAL_DEV/$1.pid")" | grep -qv '^Z'; }
 serial_new=0
 for p in COM1 COM2; do
     if ! serial_alive "socat-$p"; then
@@ -58,4 +59,8 @@ if [ "$serial_new" = 1 ] || ! serial_alive devices; then
         >"$SERIAL_DEV/devices.log" 2>&1 < /dev/null &
     echo $! >"$SERIAL_DEV/devices.pid"
 fi
+for i in $(seq 50); do
+    grep -q ready "$SERIAL_DEV/devices.log" && break
+    sleep 0.1
+done
 #endregion

@@ -56,8 +56,8 @@ def board_reply(buf):
     fields = boards.setdefault(addr, [0] * 18)
     if cmd == b"\x01\x30":
         return bytes([0x35, 0xAA, addr, 0x01, 0x30] + fields + [0xCC, 0xDD])
-    data = list(buf[5:-2])
-    fields[:len(data[:18])] = data[:18]
+    data = list(buf[5:-2])[:18]
+    fields[:len(data)] = data
     return bytes([0x35, 0xAA, addr]) + cmd + b"\xCC\xDD"
 
 
@@ -126,4 +126,5 @@ if __name__ == "__main__":
     com1 = os.open(sys.argv[1], os.O_RDWR | os.O_NOCTTY)
     com2 = os.open(sys.argv[2], os.O_RDWR | os.O_NOCTTY)
     threading.Thread(target=serve_com2, args=(com2, sys.argv[3]), daemon=True).start()
+    print("ready", flush=True)           # start.sh 等到这一行再返回
     serve_com1(com1)
