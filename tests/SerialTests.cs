@@ -31,7 +31,7 @@ namespace cn.com.wq.ashen.Tests
         #region 接受串口数据
 
         [Fact]
-        public void 接受串口数据_传感器的帧逐秒入库_坏校验的帧丢弃()
+        public void SensorFramesAreStoredEverySecondAndBadCrcFrameIsDropped()
         {
             int nLastId = MaxId();
             try
@@ -88,7 +88,7 @@ namespace cn.com.wq.ashen.Tests
         #region 获取大机看板品番
 
         [Fact]
-        public void 获取大机看板品番_工位看板写入工单_汇总看板收到工位信息()
+        public void StationBoardsGetTheirWorkOrderAndSummaryBoardGetsStationInfo()
         {
             Random oRandom = new Random();
             int nCode = oRandom.Next(100000, 1000000), nPlan = oRandom.Next(1000, 10000), nProduced = oRandom.Next(10000), nBad = oRandom.Next(100);
@@ -142,7 +142,7 @@ namespace cn.com.wq.ashen.Tests
         #region 获取IC卡号（温湿度）
 
         [Fact]
-        public void 获取IC卡号_湿度到高限开调节机_到低限关()
+        public void HumidityControllerSwitchesOnAtHighLimitAndOffAtLowLimit()
         {
             try
             {
