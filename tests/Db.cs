@@ -4,7 +4,7 @@ using cn.com.wq.ashen.basic.Helper;
 namespace cn.com.wq.ashen.Tests
 {
     /// <summary>
-    /// 测试用：经程序自己的 SqlHelper 在 barcx 库中造数、查数、清数
+    /// 测试用：经程序自己的 SqlHelper 造数、查数、清数（连 barcx，其他库的表以库名限定，如 data.setup_value）
     /// </summary>
     static class Db
     {

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Configuration;
 using System.Data;
 using System.Drawing;
 using System.Reflection;
@@ -9,7 +8,6 @@ using DevExpress.XtraCharts;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGauges.Win.Gauges.Linear;
 using DevExpress.XtraGrid;
-using cn.com.wq.ashen.basic.Helper;
 using cn.com.wq.ashen.Oversee;
 using cn.com.wq.ashen.PortReceive;
 using cn.com.wq.ashen.Setup;
@@ -22,14 +20,12 @@ namespace cn.com.wq.ashen.Tests
     /// </summary>
     public class ScreenTests
     {
-        private static readonly string sData = ConfigurationManager.ConnectionStrings["cn.com.wq.ashen.Properties.Settings.ConnectionString"].ConnectionString;
-
         #region 各画面
 
         [Fact]
         public void InstantCurvesEndAtNewestCurrentRowInPercent()
         {
-            int nId = Seed("current_data", 0.25f);
+            int nId = Seed("data.current_data", 0.25f);
             try
             {
                 FrmSSQX oForm = new FrmSSQX();
@@ -39,14 +35,14 @@ namespace cn.com.wq.ashen.Tests
             }
             finally
             {
-                Run("delete from current_data where id = ?", nId);
+                Db.Run("delete from data.current_data where id = ?", nId);
             }
         }
 
         [Fact]
         public void TrendCurvesEndAtNewestHistoryRow()
         {
-            int nId = Seed("history_data", 0.5f);
+            int nId = Seed("data.history_data", 0.5f);
             try
             {
                 FrmLSQS oForm = new FrmLSQS();
@@ -55,15 +51,15 @@ namespace cn.com.wq.ashen.Tests
             }
             finally
             {
-                Run("delete from history_data where id = ?", nId);
+                Db.Run("delete from data.history_data where id = ?", nId);
             }
         }
 
         [Fact]
         public void HistoryGridListsNewestFirst()
         {
-            int nOld = Seed("history_data", 0.1f);
-            int nNew = Seed("history_data", 0.2f);
+            int nOld = Seed("data.history_data", 0.1f);
+            int nNew = Seed("data.history_data", 0.2f);
             try
             {
                 FrmLSSJ oForm = new FrmLSSJ();
@@ -74,7 +70,7 @@ namespace cn.com.wq.ashen.Tests
             }
             finally
             {
-                Run("delete from history_data where id in (?,?)", nOld, nNew);
+                Db.Run("delete from data.history_data where id in (?,?)", nOld, nNew);
             }
         }
 
@@ -113,8 +109,8 @@ namespace cn.com.wq.ashen.Tests
         [Fact]
         public void SavedSetupIsWhatTheBarScreenReadsAndSavingTwiceKeepsOneRow()
         {
-            DataTable oBefore = Query("select * from setup_value");
-            Run("delete from setup_value");
+            DataTable oBefore = Db.Query("select * from data.setup_value");
+            Db.Run("delete from data.setup_value");
             try
             {
                 FrmCSSD oForm = new FrmCSSD();
@@ -125,7 +121,7 @@ namespace cn.com.wq.ashen.Tests
                 dr["max_value"] = 2000;
                 Ui.Call(oForm, "Save");
 
-                DataTable oAfter = Query("select max_value,percent_min1 from setup_value");
+                DataTable oAfter = Db.Query("select max_value,percent_min1 from data.setup_value");
                 Assert.Equal(1, oAfter.Rows.Count);
                 Assert.Equal(2000m, oAfter.Rows[0]["max_value"]);
                 Assert.Equal(0.2f, oAfter.Rows[0]["percent_min1"]);
@@ -157,8 +153,8 @@ namespace cn.com.wq.ashen.Tests
         public void FailingQueryShowsMessageAndReachesCaller()
         {
             // decimal(18,4) 放不下的满量程值：插入被数据库拒绝，表不变
-            DataTable oBefore = Query("select * from setup_value");
-            Run("delete from setup_value");
+            DataTable oBefore = Db.Query("select * from data.setup_value");
+            Db.Run("delete from data.setup_value");
             try
             {
                 FrmCSSD oForm = new FrmCSSD();
@@ -169,7 +165,7 @@ namespace cn.com.wq.ashen.Tests
 
                 Assert.Contains("max_value", oError.Message);
                 Assert.Equal(new[] { "参数保存时发生错误" }, texts);
-                Assert.Equal(0, Query("select id from setup_value").Rows.Count);
+                Assert.Equal(0, Db.Query("select id from data.setup_value").Rows.Count);
             }
             finally
             {
@@ -223,8 +219,8 @@ namespace cn.com.wq.ashen.Tests
             {
                 oValues[i] = fPercent;
             }
-            Run("insert into " + sTable + "(" + sColumns + ") values(" + sValues + ")", oValues);
-            return Convert.ToInt32(Query("select max(id) from " + sTable).Rows[0][0]);
+            Db.Run("insert into " + sTable + "(" + sColumns + ") values(" + sValues + ")", oValues);
+            return Convert.ToInt32(Db.Query("select max(id) from " + sTable).Rows[0][0]);
         }
 
         /// <summary>
@@ -232,7 +228,7 @@ namespace cn.com.wq.ashen.Tests
         /// </summary>
         private static void Restore(DataTable oBefore)
         {
-            Run("delete from setup_value");
+            Db.Run("delete from data.setup_value");
             foreach (DataRow dr in oBefore.Rows)
             {
                 string sColumns = "id", sValues = "?";
@@ -241,37 +237,7 @@ namespace cn.com.wq.ashen.Tests
                     sColumns += "," + oBefore.Columns[i].ColumnName;
                     sValues += ",?";
                 }
-                Run("insert into setup_value(" + sColumns + ") values(" + sValues + ")", dr.ItemArray);
-            }
-        }
-
-        private static int Run(string sSql, params object[] oValues)
-        {
-            SqlHelper oSqlHelper = new SqlHelper(sData);
-            try
-            {
-                oSqlHelper.Open();
-                return oSqlHelper.Execute(sSql, oValues);
-            }
-            finally
-            {
-                oSqlHelper.Close();
-            }
-        }
-
-        private static DataTable Query(string sSql)
-        {
-            SqlHelper oSqlHelper = new SqlHelper(sData);
-            try
-            {
-                DataSet ds = new DataSet();
-                oSqlHelper.Open();
-                oSqlHelper.Execute(sSql, ds, "Result");
-                return ds.Tables["Result"];
-            }
-            finally
-            {
-                oSqlHelper.Close();
+                Db.Run("insert into data.setup_value(" + sColumns + ") values(" + sValues + ")", dr.ItemArray);
             }
         }
 
