@@ -1,4 +1,5 @@
 using System;
+using System.Reflection;
 using System.Windows.Forms;
 
 using cn.com.wq.ashen.Main;
@@ -26,6 +27,13 @@ namespace cn.com.wq.ashen
                 }
             };
             Application.Run(frmMain);
+
+            // Mono 在 Main 返回时中止仍在运行的后台线程，其 catch 会弹出错误框；直接结束进程。
+            // 测试进程中调用 Main 时不结束。
+            if (Assembly.GetEntryAssembly() == typeof(Program).Assembly)
+            {
+                Environment.Exit(0);
+            }
         }
     }
 }

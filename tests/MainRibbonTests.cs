@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.Skins;
@@ -81,6 +83,30 @@ namespace cn.com.wq.ashen.Tests
             }
             Ui.Answer("372121", () => frmMain.ChooseOpenMDIChild("退出系统"));
             Assert.True(frmMain.IsDisposed);
+        }
+
+        [Fact]
+        public void ExitWithThePasscodeEndsTheProcess()
+        {
+            // 程序作为独立进程运行；口令框由 xdotool 在同一 X 显示上应答
+            Process oProgram = Process.Start("mono", "\"" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "cn.com.wq.ashen.exe") + "\" 退出系统");
+            try
+            {
+                // WM_NAME 为 Latin-1 转写，search --name 匹配不到中文标题，故逐个比较 getwindowname
+                Process oAnswer = Process.Start("sh", "-c 'for i in $(seq 30); do for w in $(xdotool search --name .); do "
+                    + "[ \"$(xdotool getwindowname $w)\" = 确定退出？ ] && xdotool windowfocus --sync $w type 372121 && xdotool key Return && exit; done; sleep 1; done'");
+                oAnswer.WaitForExit(30000);
+                // 后台线程不得在 Main 返回后弹出错误框而让进程留下
+                Assert.True(oProgram.WaitForExit(15000));
+                Assert.Equal(0, oProgram.ExitCode);
+            }
+            finally
+            {
+                if (!oProgram.HasExited)
+                {
+                    oProgram.Kill();
+                }
+            }
         }
 
         private static List<string> Captions(BarSubItem oSubItem, bool bCheckedOnly)
