@@ -89,6 +89,49 @@ namespace cn.com.wq.ashen.Tests
             }
         }
 
+        [Fact]
+        public void PlantRlListsCodeInsideLongerCodeAndKeepsClothOverReceiptUnderItsRate()
+        {
+            // 此段周日不执行
+            if (DateTime.Now.DayOfWeek == DayOfWeek.Sunday)
+                return;
+            string sCode = new Random().Next(100000, 1000000).ToString(), sShort = sCode.Substring(1);
+            string sSupplier = "S" + Guid.NewGuid().ToString("N").Substring(0, 10);
+            try
+            {
+                // 要做工艺单的两个品番，后一个是前一个的一部分
+                Db.Run("insert into gh_order_info(goi_a_id,goi_t_code,goi_da_order) values(990101,'SO-T1','2020-01-01'),(990102,'SO-T2','2020-01-01')");
+                Db.Run("insert into gh_order_detail(god_a_id,goi_a_id,gpl_a_id,gpl_t_code,gpl_t_series,god_t_order_type) values(990111,990101,990121,?,'内制','大货'),(990112,990102,990122,?,'内制','大货')", sCode, sShort);
+                // 同一采购单的布与线各订 1000、入库 1010：超 1%，布在 1000～2000 的限 2% 以下不报，线照报
+                Db.Run("insert into gh_provide_catalogue(gpc_a_id,gpc_t_name) values(990101,?)", sSupplier);
+                Db.Run("insert into gh_stock_input(gsi_a_id,gpc_a_id,gsi_t_principal,gsi_da_purchase,gsi_i_close_state) values(990101,990101,?,?,0)", sSupplier, DateTime.Today.AddDays(-5));
+                Db.Run("insert into gh_stock_detail(gsd_a_id,gsi_a_id,gmc_a_id,gmc_t_type,gsd_d_num,gsd_d_price) values(990111,990101,990121,'网布',1000,10),(990112,990101,990122,'绣线',1000,10)");
+                Db.Run("insert into gh_material_income(gmi_a_id,gmi_da_income) values(990101,?)", DateTime.Now.AddDays(-1));
+                Db.Run("insert into gh_material_incomedetail(gmi_a_id,gsi_a_id,gsd_a_id,gmc_a_id,gmid_d_num) values(990101,990101,990111,990121,1010),(990101,990101,990112,990122,1010)");
+
+                FrmBackground oForm = new FrmBackground();
+                typeof(FrmBackground).GetField("FactoryName", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(oForm, "RL");
+                Ui.Call(oForm, "OnTimeSetShowData");
+
+                DataTable oTech = Db.Query("select gpm_t_message from gh_produce_message where gpm_t_machine = '周明' and gpm_t_message like '%" + sCode + "%'");
+                Assert.Contains(" " + sShort + " ", " " + oTech.Rows[0][0]);
+                DataTable oOver = Db.Query("select gpm_t_message from gh_produce_message where gpm_t_machine = '" + sSupplier + "'");
+                Assert.Equal(1, oOver.Rows.Count);
+                Assert.Contains("绣线", oOver.Rows[0][0].ToString());
+            }
+            finally
+            {
+                Db.Run("delete from gh_produce_message where gpm_t_message like ? or gpm_t_message like ?", "%" + sCode + "%", "%" + sSupplier + "%");
+                Db.Run("delete from gh_order_info where goi_a_id in (990101,990102)");
+                Db.Run("delete from gh_order_detail where god_a_id in (990111,990112)");
+                Db.Run("delete from gh_provide_catalogue where gpc_a_id = 990101");
+                Db.Run("delete from gh_stock_input where gsi_a_id = 990101");
+                Db.Run("delete from gh_stock_detail where gsd_a_id in (990111,990112)");
+                Db.Run("delete from gh_material_income where gmi_a_id = 990101");
+                Db.Run("delete from gh_material_incomedetail where gmi_a_id = 990101");
+            }
+        }
+
         #endregion
 
         #region SqlHelper 出错路径

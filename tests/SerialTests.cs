@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Data;
+using System.Globalization;
 using System.IO;
 using System.Reflection;
 using System.Text;
@@ -34,6 +35,7 @@ namespace cn.com.wq.ashen.Tests
         public void SensorFramesAreStoredEverySecondAndBadCrcFrameIsDropped()
         {
             int nLastId = MaxId();
+            CultureInfo oCulture = CultureInfo.CurrentCulture;
             try
             {
                 using (ComPortReceiveForm oForm = new ComPortReceiveForm())
@@ -47,8 +49,10 @@ namespace cn.com.wq.ashen.Tests
                 }
                 Assert.True(MaxId() - nLastId >= 2);
 
-                // 读数 300、100、1023：百分比 0.1166、下限 0、上限 1；改动一个读数而校验不变的帧丢弃
+                // 读数 300、100、1023：百分比 0.1166、下限 0、上限 1；改动一个读数而校验不变的帧丢弃；
+                // 以逗号为小数点的区域性下照样写入
                 nLastId = MaxId();
+                CultureInfo.CurrentCulture = new CultureInfo("de-DE");
                 using (ComPortReceiveForm oForm = new ComPortReceiveForm())
                 {
                     IntPtr oHandle = oForm.Handle;
@@ -62,9 +66,15 @@ namespace cn.com.wq.ashen.Tests
                     ArrayList buffer = (ArrayList)Field(oForm, "bufferReceiveList");
                     buffer.AddRange(good);
                     buffer.AddRange(bad);
-                    Ui.Call(oForm, "ReceiveSerialPort_DataReceived", null, null);
+                    Assert.Empty(Ui.Answer(null, () => Ui.Call(oForm, "ReceiveSerialPort_DataReceived", null, null)));
                     Ui.Pump(300);
+
+                    // 满量程为 0 时处理出错：提示后返回，异常不抛出串口线程
+                    oForm.GetType().GetField("max_num", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(oForm, 0m);
+                    buffer.AddRange(good);
+                    Assert.Equal(new[] { "处理缓冲数据时发生错误", "串口接收数据时发生错误" }, Ui.Answer(null, () => Ui.Call(oForm, "ReceiveSerialPort_DataReceived", null, null)));
                 }
+                CultureInfo.CurrentCulture = oCulture;
                 Assert.Equal(nLastId + 1, MaxId());
                 DataRow oRow = Db.Query("select num_1,num_2,num_3,percent_1,percent_2,percent_3 from data.current_data order by id desc limit 1").Rows[0];
                 Assert.Equal("300 100 1023", oRow["num_1"] + " " + oRow["num_2"] + " " + oRow["num_3"]);
@@ -73,6 +83,7 @@ namespace cn.com.wq.ashen.Tests
             }
             finally
             {
+                CultureInfo.CurrentCulture = oCulture;
                 Db.Run("delete from data.current_data where id > ?", nLastId);
             }
         }
@@ -94,10 +105,10 @@ namespace cn.com.wq.ashen.Tests
             int nCode = oRandom.Next(100000, 1000000), nPlan = oRandom.Next(1000, 10000), nProduced = oRandom.Next(10000), nBad = oRandom.Next(100);
             try
             {
-                // 测试用工位 901-911，看板地址 0x81-0x8B；1# 的工单 9901
+                // 测试用工位 901-911，看板地址 0x0B-0x15（1# 的 0B 不足 16，十六进制只有一位）；1# 的工单 9901
                 for (int i = 1; i <= 11; i++)
                 {
-                    Db.Run("insert into obvalio.gh_unit_list(gul_a_id,gul_kb_addr) values(?,?)", 900 + i, 0x80 + i);
+                    Db.Run("insert into obvalio.gh_unit_list(gul_a_id,gul_kb_addr) values(?,?)", 900 + i, 0x0A + i);
                 }
                 Db.Run("insert into obvalio.gh_product_pin_badpoint(gws_a_id,gppb_t_machine,gppb_d_input) values(9901,'01#',?)", DateTime.Now);
                 Db.Run("insert into obvalio.v_gh_worksheet_main(gws_a_id,gpl_t_code,gws_n_quantity,dj_produce_num) values(9901,?,?,?)", nCode.ToString(), nPlan, nProduced);
@@ -123,7 +134,7 @@ namespace cn.com.wq.ashen.Tests
                 {
                     expected.Append(" 0").Append(c);
                 }
-                Assert.Equal("35 AA 81 01 30" + expected + " CC DD", Com1Singleton.instance.GetReceiveCommand("81 AA 35 01 30 CC DD", 10, 10));
+                Assert.Equal("35 AA 0B 01 30" + expected + " CC DD", Com1Singleton.instance.GetReceiveCommand("0B AA 35 01 30 CC DD", 10, 10));
                 Assert.Equal("35 AA 73 01 30" + expected + " CC DD", Com1Singleton.instance.GetReceiveCommand("73 AA 35 01 30 CC DD", 10, 10));
             }
             finally

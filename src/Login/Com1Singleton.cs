@@ -21,7 +21,8 @@ namespace cn.com.wq.ashen.Login
         public static readonly Com1Singleton instance = new Com1Singleton();                                // 静态成员，单件
         public bool isStarted = false;                                                                      // 连接是否启动
         private SerialPort oSerialPort = new SerialPort();                                                  // 串口接收者
-        private ArrayList bufferReceiveList = new ArrayList();                                              // 通讯接收的信息
+        // 串口事件线程写入、发送方法清除和读取，故用同步包装
+        private ArrayList bufferReceiveList = ArrayList.Synchronized(new ArrayList());                      // 通讯接收的信息
 
         public bool isAvailable = true;                                                                     // 此托单独写操作控制信息
         public Hashtable machinePinHashTable = new Hashtable();                                             // 机台号和CODYSYS-PIN码的哈希关系
@@ -62,10 +63,10 @@ namespace cn.com.wq.ashen.Login
                     bufferReceiveList.Add((byte)oSerialPort.ReadByte());                    // 读取写的路口的数据
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
+                // 不再抛出：串口事件线程上未处理的异常会结束整个进程
                 XtraMessageBox.Show("串口接收数据时发生错误", "系统错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                throw ex;
             }
         }
 
@@ -77,54 +78,60 @@ namespace cn.com.wq.ashen.Login
         /// <returns>返回条发送命令而收到的返回命令</returns>
         public string GetReceiveCommand(string sCommandToSend, int nCount, int nDelayCount)
         {
-            // The flag goes back to true only on a normal return. A parse or write exception
-            // leaves it false.
+            // The flag goes back to true in finally, so a parse or write exception does not
+            // leave the port marked unavailable.
             isAvailable = false;
-            byte[] byteReceived = new byte[] { };
-
-            for (int i = 0; i < nCount; i++)                                                                // 发送和接收的次数
+            try
             {
-                bufferReceiveList.Clear();                                                                  // 清除收到的消息缓冲区
+                byte[] byteReceived = new byte[] { };
 
-                byte[] byteToSend = ConvertStepStringToHex(sCommandToSend, ' ');                            // 转换需要发送的字符串
-                oSerialPort.Write(byteToSend, 0, byteToSend.Length);                                        // 发送相应的字符
-
-                for (int j = 0; j < nDelayCount; j++)                                                       // 延迟等待接受消息
+                for (int i = 0; i < nCount; i++)                                                                // 发送和接收的次数
                 {
-                    // The reply counts as complete once 0xAA, 0xCC and 0xDD all appear anywhere in
-                    // the buffer, in any order. Each attempt polls at most nDelayCount times, 100
-                    // ms apart; for example, nDelayCount = 30 waits up to about 3 s.
-                    if (bufferReceiveList.Contains((byte)0xAA) && bufferReceiveList.Contains((byte)0xCC) && bufferReceiveList.Contains((byte)0xDD))     // 消息检测
+                    bufferReceiveList.Clear();                                                                  // 清除收到的消息缓冲区
+
+                    byte[] byteToSend = ConvertStepStringToHex(sCommandToSend, ' ');                            // 转换需要发送的字符串
+                    oSerialPort.Write(byteToSend, 0, byteToSend.Length);                                        // 发送相应的字符
+
+                    for (int j = 0; j < nDelayCount; j++)                                                       // 延迟等待接受消息
                     {
-                        break;                                                                              // 收到消息跳出，（规则：array[0] = 0xAA, 0xCC, 0xDD）
+                        // The reply counts as complete once 0xAA, 0xCC and 0xDD all appear anywhere in
+                        // the buffer, in any order. Each attempt polls at most nDelayCount times, 100
+                        // ms apart; for example, nDelayCount = 30 waits up to about 3 s.
+                        if (bufferReceiveList.Contains((byte)0xAA) && bufferReceiveList.Contains((byte)0xCC) && bufferReceiveList.Contains((byte)0xDD))     // 消息检测
+                        {
+                            break;                                                                              // 收到消息跳出，（规则：array[0] = 0xAA, 0xCC, 0xDD）
+                        }
+                        else
+                        {
+                            System.Threading.Thread.Sleep(100);                                                 // 未收到消息，则继续等待
+                        }
                     }
-                    else
+
+                    // Whatever has arrived is copied even when the markers never came. Any non-empty
+                    // buffer ends the retries, so a partial reply can be returned.
+                    byteReceived = new byte[bufferReceiveList.Count];
+                    for (int j = 0; j < byteReceived.Length; j++)                                               // 本地接受所有信息，并返回
                     {
-                        System.Threading.Thread.Sleep(100);                                                 // 未收到消息，则继续等待
+                        if (bufferReceiveList[j] != null)                                                       // 有消息收到，则读取，并返回
+                        {
+                            byteReceived[j] = (byte)bufferReceiveList[j];
+                        }
+                    }
+                    if (byteReceived.Length > 0)                                                                // 如果收到反应，则返回
+                    {
+                        break;
                     }
                 }
 
-                // Whatever has arrived is copied even when the markers never came. Any non-empty
-                // buffer ends the retries, so a partial reply can be returned.
-                byteReceived = new byte[bufferReceiveList.Count];
-                for (int j = 0; j < byteReceived.Length; j++)                                               // 本地接受所有信息，并返回
-                {
-                    if (bufferReceiveList[j] != null)                                                       // 有消息收到，则读取，并返回
-                    {
-                        byteReceived[j] = (byte)bufferReceiveList[j];
-                    }
-                }
-                if (byteReceived.Length > 0)                                                                // 如果收到反应，则返回
-                {
-                    break;
-                }
+                // When nCount is 0 or nothing arrived, byteReceived stays empty and the result is "".
+                bufferReceiveList.Clear();                                                                  // 清除缓冲区
+
+                return ConvertHexToStepString(byteReceived, " ");                                           // 返回收到的消息
             }
-
-            // When nCount is 0 or nothing arrived, byteReceived stays empty and the result is "".
-            bufferReceiveList.Clear();                                                                      // 清除缓冲区
-            isAvailable = true;
-
-            return ConvertHexToStepString(byteReceived, " ");                                               // 返回收到的消息
+            finally
+            {
+                isAvailable = true;
+            }
         }
 
         /// <summary>

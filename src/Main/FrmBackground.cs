@@ -250,7 +250,9 @@ namespace cn.com.wq.ashen.Main
                                             gbp_d_date = (DateTime)dsWorksheet.Tables["WorkSheet"].Rows[j]["gbp_d_date"];
 
                                         int gws_a_id = int.Parse(dsWorksheet.Tables["WorkSheet"].Rows[j]["gws_a_id"].ToString());
-                                        double nCostDay = double.Parse(dsWorksheet.Tables["WorkSheet"].Rows[j]["gws_n_costday"].ToString());
+                                        double nCostDay = 0;
+                                        if (!IsObjectNullOrEmpty(dsWorksheet.Tables["WorkSheet"].Rows[j]["gws_n_costday"]))
+                                            nCostDay = double.Parse(dsWorksheet.Tables["WorkSheet"].Rows[j]["gws_n_costday"].ToString());
                                     }
                                 }
                             }
@@ -295,20 +297,21 @@ namespace cn.com.wq.ashen.Main
                         if (!IsObjectNullOrEmpty(dr2["gpl_t_code"]))
                             sCode = dr2["gpl_t_code"].ToString();
 
-                        // A code is appended only if the list text does not already contain it.
-                        if (!IsObjectNullOrEmpty(sCode) && !sToTech.Contains(sCode))
+                        // A code is appended only if the list does not already hold it as a whole
+                        // word, so a code inside a longer one is still listed.
+                        if (!IsObjectNullOrEmpty(sCode) && !(" " + sToTech).Contains(" " + sCode + " "))
                             sToTech = sToTech + sCode + " ";
 
                         // Codes starting with L go to one list and the rest to the other. Both
                         // lists are posted to the same recipient.
                         if (sCode.StartsWith("L"))
                         {
-                            if (!IsObjectNullOrEmpty(sCode) && !sToTech_Lin.Contains(sCode))
+                            if (!IsObjectNullOrEmpty(sCode) && !(" " + sToTech_Lin).Contains(" " + sCode + " "))
                                 sToTech_Lin = sToTech_Lin + sCode + " ";
                         }
                         else
                         {
-                            if (!IsObjectNullOrEmpty(sCode) && !sToTech_Qi.Contains(sCode))
+                            if (!IsObjectNullOrEmpty(sCode) && !(" " + sToTech_Qi).Contains(" " + sCode + " "))
                                 sToTech_Qi = sToTech_Qi + sCode + " ";
                         }
                     }
@@ -806,7 +809,7 @@ namespace cn.com.wq.ashen.Main
 
                         if ("RL".Equals(FactoryName))
                         {
-                            if (sToConrim.Contains("布"))
+                            if (gmc_t_type.Contains("布"))
                             {
                                 if (gsd_d_num >= 0 && gsd_d_num < 500 && OverRate > 0.05M || gsd_d_num >= 500 && gsd_d_num < 1000 && OverRate > 0.03M || gsd_d_num >= 1000 && gsd_d_num < 2000 && OverRate > 0.02M || gsd_d_num >= 2000 && gsd_d_num < 999999 && OverRate > 0.01M || gmid_d_num - gsd_d_num > 40)
                                     sToConrim = gsi_da_purchase + " 采购 " + gpc_t_name + " " + gmc_t_type + " " + gmc_t_spec + " " + gmc_t_colorNo + " " + decimal.Round(gsd_d_num, 1).ToString() + gmc_t_unit + "，累计入库" + decimal.Round(gmid_d_num, 1).ToString() + gmc_t_unit + "，超出" + decimal.Round((100 * OverRate), 1).ToString() + "% " + decimal.Round(gmid_d_num - gsd_d_num, 1).ToString() + gmc_t_unit + " " + decimal.Round(OverIncomeMoney, 1).ToString() + "元";
@@ -1144,8 +1147,9 @@ namespace cn.com.wq.ashen.Main
                         if (!IsObjectNullOrEmpty(dr["gpod_n_Amount"]))
                             gpod_n_Amount = decimal.Round(decimal.Parse(dr["gpod_n_Amount"].ToString()), 2);
 
-                        // Names are kept once each, in the order first seen.
-                        if (!messageBoard.Contains(goi_t_principal))
+                        // Names are kept once each, in the order first seen. An empty name is
+                        // skipped, since every line would contain it.
+                        if (!messageBoard.Contains(goi_t_principal) && !IsObjectNullOrEmpty(goi_t_principal))
                             messageBoard.Add(goi_t_principal);
                         // The principal is appended to the end of each line so the per-name loop
                         // can match lines by text. A line goes to every name it contains.

@@ -310,16 +310,20 @@ namespace cn.com.wq.ashen.Oversee {
         protected void OnTimeFreshShowData() {
             // The delegate is created once and reused for every post.
             OnTimeFreshShowDataDelegate del = new OnTimeFreshShowDataDelegate(this.OnTimeSetShowData);
-            // There is no exit condition. The loop ends only when the process exits, which is why
-            // the thread is marked as background.
-            while (true) {
-                // BeginInvoke needs a window handle, so nothing is posted until one exists. Once
-                // the form is disposed the handle is gone and this loop only sleeps.
+            // The loop ends once the form is disposed, so a closed form's thread does not keep
+            // running.
+            while (!this.IsDisposed) {
+                // Invoke needs a window handle, so nothing is run until one exists.
                 if (this.IsHandleCreated) {
-                    // This posts the refresh to the UI thread and returns without waiting. The
-                    // one-second sleep counts from the post, not from the end of the previous
+                    // This runs the refresh on the UI thread and waits for it, error box included,
+                    // so refreshes never pile up. The one-second sleep counts from the end of the
                     // refresh.
-                    this.BeginInvoke(del);
+                    try {
+                        this.Invoke(del);
+                    } catch (InvalidOperationException) {
+                        // 检查句柄之后窗体已关闭
+                        return;
+                    }
                     Thread.Sleep(1000);
                 } else
                     Thread.Sleep(1000);
@@ -330,7 +334,7 @@ namespace cn.com.wq.ashen.Oversee {
         /// Called when [time set show data].
         /// </summary>
         protected void OnTimeSetShowData() {
-            // This runs on the UI thread through BeginInvoke, so setting gauge values directly
+            // This runs on the UI thread through Invoke, so setting gauge values directly
             // below is allowed. A new connection is opened and closed on every tick.
             SqlHelper sh = new SqlHelper(ConfigurationManager.ConnectionStrings["cn.com.wq.ashen.Properties.Settings.ConnectionString"].ConnectionString);
             try {
@@ -363,11 +367,10 @@ namespace cn.com.wq.ashen.Oversee {
                     linearScaleComponent16.Value = (float)100 * (float)ds.Tables[0].Rows[0]["percent_15"];
                     linearScaleComponent19.Value = (float)100 * (float)ds.Tables[0].Rows[0]["percent_16"];
                 }
-            } catch (Exception ex) {
-                // Because this delegate was posted with BeginInvoke, the rethrown exception
-                // surfaces on the UI thread's message loop, not on the refresh thread.
+            } catch (Exception) {
+                // Not rethrown: the next refresh tries again, and an exception here would reach
+                // the refresh thread and end the process.
                 XtraMessageBox.Show("棒图刷新时发生错误", "系统错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                throw ex;
             } finally {
                 sh.Close();
             }

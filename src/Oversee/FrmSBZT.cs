@@ -47,16 +47,24 @@ namespace cn.com.wq.ashen.Oversee
         }
 
         /// <summary>
-        /// 每秒把刷新交给界面线程，直到进程结束
+        /// 每秒在界面线程上刷新一次并等它完成（出错的消息框关闭前不再刷新），直到窗体释放
         /// </summary>
         protected void OnTimeFreshShowData()
         {
             OnTimeFreshShowDataDelegate del = new OnTimeFreshShowDataDelegate(this.OnTimeSetShowData);
-            while (true)
+            while (!this.IsDisposed)
             {
                 if (this.IsHandleCreated)
                 {
-                    this.BeginInvoke(del);
+                    try
+                    {
+                        this.Invoke(del);
+                    }
+                    catch (InvalidOperationException)
+                    {
+                        // 检查句柄之后窗体已关闭
+                        return;
+                    }
                 }
                 Thread.Sleep(1000);
             }

@@ -192,8 +192,12 @@ namespace cn.com.wq.ashen.Oversee
                     new Point(0,(int)(new decimal(670)-new decimal(268)*physicNum/new decimal(100))),
                     });
                 waterBrush.Dispose();
+                graphics.Dispose();
 
+                // 上一次画出的副本不再显示，释放；载入时的原图留作底图
+                Image oldImg = pictureEdit1.Image;
                 pictureEdit1.Image = bkgroundImg;
+                if (oldImg != initImage_1) oldImg.Dispose();
             }
 
 
@@ -213,8 +217,11 @@ namespace cn.com.wq.ashen.Oversee
                     new Point(0,(int)(new decimal(670)-new decimal(268)*physicNum/new decimal(100))),
                     });
                 waterBrush.Dispose();
+                graphics.Dispose();
 
+                Image oldImg = pictureEdit2.Image;
                 pictureEdit2.Image = bkgroundImg;
+                if (oldImg != initImage_2) oldImg.Dispose();
             }
 
 
@@ -234,8 +241,11 @@ namespace cn.com.wq.ashen.Oversee
                     new Point(0,(int)(new decimal(670)-new decimal(268)*physicNum/new decimal(100))),
                     });
                 waterBrush.Dispose();
+                graphics.Dispose();
 
+                Image oldImg = pictureEdit3.Image;
                 pictureEdit3.Image = bkgroundImg;
+                if (oldImg != initImage_3) oldImg.Dispose();
             }
 
 
@@ -255,8 +265,11 @@ namespace cn.com.wq.ashen.Oversee
                     new Point(0,(int)(new decimal(670)-new decimal(268)*physicNum/new decimal(100))),
                     });
                 waterBrush.Dispose();
+                graphics.Dispose();
 
+                Image oldImg = pictureEdit4.Image;
                 pictureEdit4.Image = bkgroundImg;
+                if (oldImg != initImage_4) oldImg.Dispose();
             }
 
 
@@ -276,8 +289,11 @@ namespace cn.com.wq.ashen.Oversee
                     new Point(0,(int)(new decimal(670)-new decimal(268)*physicNum/new decimal(100))),
                     });
                 waterBrush.Dispose();
+                graphics.Dispose();
 
+                Image oldImg = pictureEdit5.Image;
                 pictureEdit5.Image = bkgroundImg;
+                if (oldImg != initImage_5) oldImg.Dispose();
             }
 
             
@@ -546,13 +562,13 @@ namespace cn.com.wq.ashen.Oversee
                 helper.Execute(parameterSql, newParameterDataSet, "Parameter");
                 if (newParameterDataSet.Tables["Parameter"].Rows.Count > 0)
                 {
-                    if (newParameterDataSet.Tables["Parameter"].Rows[0]["a"] != null) {
+                    if (newParameterDataSet.Tables["Parameter"].Rows[0]["a"] != DBNull.Value) {
                         a = decimal.Parse(newParameterDataSet.Tables["Parameter"].Rows[0]["a"].ToString());
                     }
-                    if (newParameterDataSet.Tables["Parameter"].Rows[0]["b"] != null) {
+                    if (newParameterDataSet.Tables["Parameter"].Rows[0]["b"] != DBNull.Value) {
                         b = decimal.Parse(newParameterDataSet.Tables["Parameter"].Rows[0]["b"].ToString());
                     }
-                    if (newParameterDataSet.Tables["Parameter"].Rows[0]["f0"] != null) {
+                    if (newParameterDataSet.Tables["Parameter"].Rows[0]["f0"] != DBNull.Value) {
                         f0 = decimal.Parse(newParameterDataSet.Tables["Parameter"].Rows[0]["f0"].ToString());
                     }
                 }
@@ -560,7 +576,7 @@ namespace cn.com.wq.ashen.Oversee
                 //找到此刻的数据，准备进行计算
                 string newSql = "select top 1 zhan,dian,pinlv,wulil,time from zhan1 where zhan = " + zhan + " and dian = " + dian +" order by time desc";
                 helper.Execute(newSql,dataSet,"LastNumber");
-                if (dataSet.Tables["LastNumber"].Rows.Count > 0 && dataSet.Tables["LastNumber"].Rows[0]["pinlv"] != null)
+                if (dataSet.Tables["LastNumber"].Rows.Count > 0 && dataSet.Tables["LastNumber"].Rows[0]["pinlv"] != DBNull.Value)
                 {
                     vDecimal = decimal.Parse(dataSet.Tables["LastNumber"].Rows[0]["pinlv"].ToString());
                 }
@@ -589,18 +605,30 @@ namespace cn.com.wq.ashen.Oversee
         protected void OnTimeFreshShowData()
         {
             OnTimeFreshShowDataDelegate freshData = new OnTimeFreshShowDataDelegate(OnTimeSetShowData);
-            while (true)
+            // 窗体释放后结束循环，线程随之退出
+            while (!this.IsDisposed)
             {
                 // BeginInvoke cannot be used until the form's handle exists, so until then the
                 // loop only waits.
                 if (this.IsHandleCreated)
                 {
-                    lock (this)
+                    try
                     {
-                        // BeginInvoke posts the refresh to the UI thread, where the label and
-                        // image updates must happen. The worker does not wait for the posted call
-                        // to finish before it sleeps.
-                        this.BeginInvoke(freshData);
+                        IAsyncResult oResult;
+                        lock (this)
+                        {
+                            // BeginInvoke posts the refresh to the UI thread, where the label and
+                            // image updates must happen.
+                            oResult = this.BeginInvoke(freshData);
+                        }
+                        // The worker waits, outside the lock, for the posted call and any error
+                        // box it shows to finish before it sleeps, so refreshes never pile up.
+                        this.EndInvoke(oResult);
+                    }
+                    catch (InvalidOperationException)
+                    {
+                        // 检查句柄之后窗体已关闭
+                        return;
                     }
                     Thread.Sleep(1000);
                 }
@@ -667,10 +695,10 @@ namespace cn.com.wq.ashen.Oversee
                 // makes the next one redraw every tab again.
                 isActivated = true;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
+                // 不再抛出：下一次刷新重试，异常传到刷新线程会结束进程
                 XtraMessageBox.Show("实时刷新时发生错误", "系统错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                throw ex;
             }
             finally
             {

@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Data;
+using System.Globalization;
 using System.Threading;
 using System.Windows.Forms;
 using System.IO.Ports;
@@ -122,10 +123,10 @@ namespace cn.com.wq.ashen.PortReceive
                     this.dealBufferData();
                 }
         	}
-        	catch(Exception exp)
+        	catch(Exception)
         	{
+                // 不再抛出：串口事件线程上未处理的异常会结束整个进程；未处理的字节留在缓冲区
                 DevExpress.XtraEditors.XtraMessageBox.Show("串口接收数据时发生错误", "系统错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                throw exp;
         	}
         }
 
@@ -198,6 +199,7 @@ namespace cn.com.wq.ashen.PortReceive
                     try
                     {
                         Thread_TIM_100MS_STOP.Start();
+                        Thread_TIM_100MS_STOP.Join();                   // 停止的请求须先于下面启动的请求投递
                     }
                     catch (Exception ex)
                     {
@@ -351,30 +353,30 @@ namespace cn.com.wq.ashen.PortReceive
                                                           + numList[21] + ","
                                                           + numList[22] + ","
                                                           + numList[23] + ","
-                                                          + percentList[0] + ","
-                                                          + percentList[1] + ","
-                                                          + percentList[2] + ","
-                                                          + percentList[3] + ","
-                                                          + percentList[4] + ","
-                                                          + percentList[5] + ","
-                                                          + percentList[6] + ","
-                                                          + percentList[7] + ","
-                                                          + percentList[8] + ","
-                                                          + percentList[9] + ","
-                                                          + percentList[10] + ","
-                                                          + percentList[11] + ","
-                                                          + percentList[12] + ","
-                                                          + percentList[13] + ","
-                                                          + percentList[14] + ","
-                                                          + percentList[15] + ","
-                                                          + percentList[16] + ","
-                                                          + percentList[17] + ","
-                                                          + percentList[18] + ","
-                                                          + percentList[19] + ","
-                                                          + percentList[20] + ","
-                                                          + percentList[21] + ","
-                                                          + percentList[22] + ","
-                                                          + percentList[23] + ")";
+                                                          + percentList[0].ToString(CultureInfo.InvariantCulture) + ","
+                                                          + percentList[1].ToString(CultureInfo.InvariantCulture) + ","
+                                                          + percentList[2].ToString(CultureInfo.InvariantCulture) + ","
+                                                          + percentList[3].ToString(CultureInfo.InvariantCulture) + ","
+                                                          + percentList[4].ToString(CultureInfo.InvariantCulture) + ","
+                                                          + percentList[5].ToString(CultureInfo.InvariantCulture) + ","
+                                                          + percentList[6].ToString(CultureInfo.InvariantCulture) + ","
+                                                          + percentList[7].ToString(CultureInfo.InvariantCulture) + ","
+                                                          + percentList[8].ToString(CultureInfo.InvariantCulture) + ","
+                                                          + percentList[9].ToString(CultureInfo.InvariantCulture) + ","
+                                                          + percentList[10].ToString(CultureInfo.InvariantCulture) + ","
+                                                          + percentList[11].ToString(CultureInfo.InvariantCulture) + ","
+                                                          + percentList[12].ToString(CultureInfo.InvariantCulture) + ","
+                                                          + percentList[13].ToString(CultureInfo.InvariantCulture) + ","
+                                                          + percentList[14].ToString(CultureInfo.InvariantCulture) + ","
+                                                          + percentList[15].ToString(CultureInfo.InvariantCulture) + ","
+                                                          + percentList[16].ToString(CultureInfo.InvariantCulture) + ","
+                                                          + percentList[17].ToString(CultureInfo.InvariantCulture) + ","
+                                                          + percentList[18].ToString(CultureInfo.InvariantCulture) + ","
+                                                          + percentList[19].ToString(CultureInfo.InvariantCulture) + ","
+                                                          + percentList[20].ToString(CultureInfo.InvariantCulture) + ","
+                                                          + percentList[21].ToString(CultureInfo.InvariantCulture) + ","
+                                                          + percentList[22].ToString(CultureInfo.InvariantCulture) + ","
+                                                          + percentList[23].ToString(CultureInfo.InvariantCulture) + ")";
 
                 ashenSqlHelper.Open();
                 ashenSqlHelper.Execute(strSql);
@@ -466,30 +468,30 @@ namespace cn.com.wq.ashen.PortReceive
                                                           + numList[21] + ","
                                                           + numList[22] + ","
                                                           + numList[23] + ","
-                                                          + numList[0] / this.max_num + ","
-                                                          + numList[1] / this.max_num + ","
-                                                          + numList[2] / this.max_num + ","
-                                                          + numList[3] / this.max_num + ","
-                                                          + numList[4] / this.max_num + ","
-                                                          + numList[5] / this.max_num + ","
-                                                          + numList[6] / this.max_num + ","
-                                                          + numList[7] / this.max_num + ","
-                                                          + numList[8] / this.max_num + ","
-                                                          + numList[9] / this.max_num + ","
-                                                          + numList[10] / this.max_num + ","
-                                                          + numList[11] / this.max_num + ","
-                                                          + numList[12] / this.max_num + ","
-                                                          + numList[13] / this.max_num + ","
-                                                          + numList[14] / this.max_num + ","
-                                                          + numList[15] / this.max_num + ","
-                                                          + numList[16] / this.max_num + ","
-                                                          + numList[17] / this.max_num + ","
-                                                          + numList[18] / this.max_num + ","
-                                                          + numList[19] / this.max_num + ","
-                                                          + numList[20] / this.max_num + ","
-                                                          + numList[21] / this.max_num + ","
-                                                          + numList[22] / this.max_num + ","
-                                                          + numList[23] / this.max_num + ")";
+                                                          + (numList[0] / this.max_num).ToString(CultureInfo.InvariantCulture) + ","
+                                                          + (numList[1] / this.max_num).ToString(CultureInfo.InvariantCulture) + ","
+                                                          + (numList[2] / this.max_num).ToString(CultureInfo.InvariantCulture) + ","
+                                                          + (numList[3] / this.max_num).ToString(CultureInfo.InvariantCulture) + ","
+                                                          + (numList[4] / this.max_num).ToString(CultureInfo.InvariantCulture) + ","
+                                                          + (numList[5] / this.max_num).ToString(CultureInfo.InvariantCulture) + ","
+                                                          + (numList[6] / this.max_num).ToString(CultureInfo.InvariantCulture) + ","
+                                                          + (numList[7] / this.max_num).ToString(CultureInfo.InvariantCulture) + ","
+                                                          + (numList[8] / this.max_num).ToString(CultureInfo.InvariantCulture) + ","
+                                                          + (numList[9] / this.max_num).ToString(CultureInfo.InvariantCulture) + ","
+                                                          + (numList[10] / this.max_num).ToString(CultureInfo.InvariantCulture) + ","
+                                                          + (numList[11] / this.max_num).ToString(CultureInfo.InvariantCulture) + ","
+                                                          + (numList[12] / this.max_num).ToString(CultureInfo.InvariantCulture) + ","
+                                                          + (numList[13] / this.max_num).ToString(CultureInfo.InvariantCulture) + ","
+                                                          + (numList[14] / this.max_num).ToString(CultureInfo.InvariantCulture) + ","
+                                                          + (numList[15] / this.max_num).ToString(CultureInfo.InvariantCulture) + ","
+                                                          + (numList[16] / this.max_num).ToString(CultureInfo.InvariantCulture) + ","
+                                                          + (numList[17] / this.max_num).ToString(CultureInfo.InvariantCulture) + ","
+                                                          + (numList[18] / this.max_num).ToString(CultureInfo.InvariantCulture) + ","
+                                                          + (numList[19] / this.max_num).ToString(CultureInfo.InvariantCulture) + ","
+                                                          + (numList[20] / this.max_num).ToString(CultureInfo.InvariantCulture) + ","
+                                                          + (numList[21] / this.max_num).ToString(CultureInfo.InvariantCulture) + ","
+                                                          + (numList[22] / this.max_num).ToString(CultureInfo.InvariantCulture) + ","
+                                                          + (numList[23] / this.max_num).ToString(CultureInfo.InvariantCulture) + ")";
 
                     ashenSqlHelper.Execute(strSql);
                     receiveCount = 0;

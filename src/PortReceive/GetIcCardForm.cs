@@ -5,6 +5,7 @@ using System.Threading;
 using System.Collections;
 using System.Windows.Forms;
 using System.ComponentModel;
+using System.Configuration;
 
 using cn.com.wq.ashen.Login;
 
@@ -131,21 +132,21 @@ namespace cn.com.wq.ashen.PortReceive
         /// </summary>
         protected void OnTimeFreshShowData()
         {
-            // Any exception that escapes a cycle ends the loop, and no further readings are taken
-            // while the form lives.
-            try
+            // An exception that escapes a cycle is reported and the loop goes on, so the next
+            // cycle reads again.
+            while (true)
             {
-                while (true)
+                try
                 {
                     this.OnTimeSetShowData();
-                    // 600000 ms is ten minutes, counted from the end of a cycle, so the period is
-                    // ten minutes plus the cycle's own duration.
-                    Thread.Sleep(600000);    //每隔十分钟获取一次数据
                 }
-            }
-            catch (Exception)
-            {
-                XtraMessageBox.Show("定时获取温湿度数据时发生错误", "系统错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                catch (Exception)
+                {
+                    XtraMessageBox.Show("定时获取温湿度数据时发生错误", "系统错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
+                // 600000 ms is ten minutes, counted from the end of a cycle, so the period is
+                // ten minutes plus the cycle's own duration.
+                Thread.Sleep(600000);    //每隔十分钟获取一次数据
             }
         }
 
@@ -447,7 +448,7 @@ namespace cn.com.wq.ashen.PortReceive
         {
             // A new connection is opened per call and closed in finally, even when Execute throws;
             // the exception is rethrown after the message.
-            SqlHelper oSqlHelper = new SqlHelper("Provider=SQLOLEDB;Data Source=172.18.50.8;Persist Security Info=True;Password=<password>;User ID=sa;Initial Catalog=factorydb;jet oledb:database password=<password>");
+            SqlHelper oSqlHelper = new SqlHelper(ConfigurationManager.ConnectionStrings["factorydb"].ConnectionString);
             try
             {
                 DataSet dsResultSet = new DataSet();
@@ -472,7 +473,7 @@ namespace cn.com.wq.ashen.PortReceive
         /// <param name="sSql"></param>
         protected virtual int ExecuteUpdate(string sSql)
         {
-            SqlHelper oSqlHelper = new SqlHelper("Provider=SQLOLEDB;Data Source=172.18.50.8;Persist Security Info=True;Password=<password>;User ID=sa;Initial Catalog=factorydb;jet oledb:database password=<password>");
+            SqlHelper oSqlHelper = new SqlHelper(ConfigurationManager.ConnectionStrings["factorydb"].ConnectionString);
             try
             {
                 oSqlHelper.Open();

@@ -11,6 +11,7 @@ using System.Text;
 using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;
 using System.Threading;
+using System.Configuration;
 using cn.com.wq.ashen.basic.Helper;
 
 namespace cn.com.wq.ashen.PortReceive
@@ -149,10 +150,10 @@ namespace cn.com.wq.ashen.PortReceive
             if (oMachinePinDataSet.Tables["Machine"].Rows.Count > 0 && !IsObjectNullOrEmpty(oMachinePinDataSet.Tables["Machine"].Rows[0]["gul_kb_addr"]))
             {
                 // The address is stored in the database as a decimal number and kept here as
-                // uppercase hexadecimal without padding: 26 becomes "1A" and 10 becomes "A".
-                // Frames are built and replies matched with this exact text. Only the first row is
-                // used. If the row is missing or empty, the address stays empty.
-                machinePin.MachinePinAddr = Convert.ToString(int.Parse(oMachinePinDataSet.Tables["Machine"].Rows[0]["gul_kb_addr"].ToString()), 16).ToUpper();
+                // two uppercase hexadecimal digits: 26 becomes "1A" and 10 becomes "0A", the form
+                // a reply carries. Frames are built and replies matched with this exact text. Only
+                // the first row is used. If the row is missing or empty, the address stays empty.
+                machinePin.MachinePinAddr = Convert.ToString(int.Parse(oMachinePinDataSet.Tables["Machine"].Rows[0]["gul_kb_addr"].ToString()), 16).ToUpper().PadLeft(2, '0');
             }
 
             machinePinHashTable[sMachineName] = machinePin;
@@ -555,7 +556,7 @@ namespace cn.com.wq.ashen.PortReceive
         {
             // A new helper is created per call, and Close in finally runs whether the query
             // succeeded or not.
-            SqlHelper DBProvider = new SqlHelper("Provider=SQLOLEDB;Data Source=172.18.50.8;Persist Security Info=True;Password=<password>;User ID=<user>;Initial Catalog=obvalio;jet oledb:database password=<password>");
+            SqlHelper DBProvider = new SqlHelper(ConfigurationManager.ConnectionStrings["obvalio"].ConnectionString);
             try
             {
                 DataSet oDataSet = new DataSet();
@@ -588,7 +589,7 @@ namespace cn.com.wq.ashen.PortReceive
         /// <returns> 影响的行数 </returns>
         protected virtual int ExecuteUpdate(string sSql)
         {
-            SqlHelper DBProvider = new SqlHelper("Provider=SQLOLEDB;Data Source=172.18.50.8;Persist Security Info=True;Password=<password>;User ID=<user>;Initial Catalog=obvalio;jet oledb:database password=<password>");//数据库连接活动
+            SqlHelper DBProvider = new SqlHelper(ConfigurationManager.ConnectionStrings["obvalio"].ConnectionString);//数据库连接活动
             try
             {
                 DBProvider.Open();
