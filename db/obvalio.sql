@@ -40,3 +40,7 @@ create table v_gh_worksheet_main (
     gws_n_quantity decimal(18,4),
     dj_produce_num decimal(18,4)
 );
+
+-- 工位看板的地址（十进制）：程序载入的 1#～11# 即 id 1、2、4、9～16，地址 0x41～0x4B
+insert into gh_unit_list(gul_a_id,gul_kb_addr) values
+    (1,65),(2,66),(4,67),(9,68),(10,69),(11,70),(12,71),(13,72),(14,73),(15,74),(16,75);

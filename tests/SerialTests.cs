@@ -105,10 +105,10 @@ namespace cn.com.wq.ashen.Tests
             int nCode = oRandom.Next(100000, 1000000), nPlan = oRandom.Next(1000, 10000), nProduced = oRandom.Next(10000), nBad = oRandom.Next(100);
             try
             {
-                // 测试用工位 901-911，看板地址 0x0B-0x15（1# 的 0B 不足 16，十六进制只有一位）；1# 的工单 9901
+                // 测试用工位 901-911，看板地址 0x05-0x0F（不足 16，十六进制只有一位）；1# 的工单 9901
                 for (int i = 1; i <= 11; i++)
                 {
-                    Db.Run("insert into obvalio.gh_unit_list(gul_a_id,gul_kb_addr) values(?,?)", 900 + i, 0x0A + i);
+                    Db.Run("insert into obvalio.gh_unit_list(gul_a_id,gul_kb_addr) values(?,?)", 900 + i, 0x04 + i);
                 }
                 Db.Run("insert into obvalio.gh_product_pin_badpoint(gws_a_id,gppb_t_machine,gppb_d_input) values(9901,'01#',?)", DateTime.Now);
                 Db.Run("insert into obvalio.v_gh_worksheet_main(gws_a_id,gpl_t_code,gws_n_quantity,dj_produce_num) values(9901,?,?,?)", nCode.ToString(), nPlan, nProduced);
@@ -134,7 +134,7 @@ namespace cn.com.wq.ashen.Tests
                 {
                     expected.Append(" 0").Append(c);
                 }
-                Assert.Equal("35 AA 0B 01 30" + expected + " CC DD", Com1Singleton.instance.GetReceiveCommand("0B AA 35 01 30 CC DD", 10, 10));
+                Assert.Equal("35 AA 05 01 30" + expected + " CC DD", Com1Singleton.instance.GetReceiveCommand("05 AA 35 01 30 CC DD", 10, 10));
                 Assert.Equal("35 AA 73 01 30" + expected + " CC DD", Com1Singleton.instance.GetReceiveCommand("73 AA 35 01 30 CC DD", 10, 10));
             }
             finally

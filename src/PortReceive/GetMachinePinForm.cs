@@ -166,25 +166,22 @@ namespace cn.com.wq.ashen.PortReceive
         /// </summary>
         protected void OnTimeFreshShowData()
         {
-            try
+            while (true)
             {
-                while (true)
+                try
                 {
                     OnTimeSetShowData();
-                    // The sleep follows the pass, so the period is ten seconds plus the time the
-                    // serial exchanges and queries take.
-                    Thread.Sleep(10000); // 10秒 
                 }
-            }
-            catch (System.Exception oSysException)
-            {
-                // 系统异常处理，并抛出故障
-                DevExpress.XtraEditors.XtraMessageBox.Show("定时获取看板品番时发生错误", "系统错误",
-                                                           System.Windows.Forms.MessageBoxButtons.OK,
-                                                           System.Windows.Forms.MessageBoxIcon.Error);
-                // Rethrowing on this worker thread leaves the exception unhandled, which ends the
-                // process.
-                throw oSysException;
+                catch (System.Exception)
+                {
+                    // 系统异常处理：提示后继续下一轮（在此线程上抛出会结束整个进程）
+                    DevExpress.XtraEditors.XtraMessageBox.Show("定时获取看板品番时发生错误", "系统错误",
+                                                               System.Windows.Forms.MessageBoxButtons.OK,
+                                                               System.Windows.Forms.MessageBoxIcon.Error);
+                }
+                // The sleep follows the pass, so the period is ten seconds plus the time the
+                // serial exchanges and queries take.
+                Thread.Sleep(10000); // 10秒 
             }
         }
         #endregion
