@@ -199,8 +199,8 @@ namespace cn.com.wq.ashen.PortReceive
             // nSumKanbanIndex walks stations 1 to 11, one per pass, so each station's reading
             // reaches the summary board about once every eleven passes. A key must exist for every
             // value in that range; otherwise the cast gives null and the next line throws, ending
-            // the polling thread. The info read here was stored by the station loop of an earlier
-            // pass.
+            // the pass with an error box. The info read here was stored by the station loop of an
+            // earlier pass.
             MachinePin machinePin = (MachinePin)(machinePinHashTable[nSumKanbanIndex.ToString() + "#"]);
             string sCommand = machinePin.ThisTimeGetInfo;// 获取上次的返回信息
             // Before a station's first good read ThisTimeGetInfo is empty, so Split yields one
