@@ -74,7 +74,6 @@ namespace cn.com.wq.ashen.Tests
                     buffer.AddRange(good);
                     Assert.Equal(new[] { "处理缓冲数据时发生错误", "串口接收数据时发生错误" }, Ui.Answer(null, () => Ui.Call(oForm, "ReceiveSerialPort_DataReceived", null, null)));
                 }
-                CultureInfo.CurrentCulture = oCulture;
                 Assert.Equal(nLastId + 1, MaxId());
                 DataRow oRow = Db.Query("select num_1,num_2,num_3,percent_1,percent_2,percent_3 from data.current_data order by id desc limit 1").Rows[0];
                 Assert.Equal("300 100 1023", oRow["num_1"] + " " + oRow["num_2"] + " " + oRow["num_3"]);

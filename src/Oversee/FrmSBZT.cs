@@ -47,7 +47,7 @@ namespace cn.com.wq.ashen.Oversee
         }
 
         /// <summary>
-        /// 每秒在界面线程上刷新一次并等它完成（出错的消息框关闭前不再刷新），直到窗体释放
+        /// 每秒把刷新交给界面线程，直到窗体释放
         /// </summary>
         protected void OnTimeFreshShowData()
         {
@@ -58,7 +58,7 @@ namespace cn.com.wq.ashen.Oversee
                 {
                     try
                     {
-                        this.Invoke(del);
+                        this.BeginInvoke(del);
                     }
                     catch (InvalidOperationException)
                     {
