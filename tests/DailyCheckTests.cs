@@ -23,7 +23,14 @@ namespace cn.com.wq.ashen.Tests
                 Db.Run("insert into gh_produce_message(gpm_d_post,gpm_t_machine,gpm_t_message,gpm_a_parent_id) values(?,?,'超期',0)", DateTime.Now.AddHours(-73), sMachine);
                 Db.Run("insert into gh_produce_message(gpm_d_post,gpm_t_machine,gpm_t_message,gpm_a_parent_id) values(?,?,'未超期',0)", DateTime.Now.AddHours(-71), sMachine);
 
-                Ui.Call(new FrmBackground(), "OnTimeSetShowData");
+                // 库连不上：提示出错并返回 false，调用者不记当天，下次轮询重试
+                FrmBackground oForm = new FrmBackground();
+                typeof(FrmBackground).GetField("sLinkDB", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(oForm, "Provider=SQLOLEDB;Initial Catalog=no_such_db");
+                object oResult = null;
+                Assert.Equal(new[] { "每日检查系统消息时发生错误" }, Ui.Answer(null, () => oResult = Ui.Call(oForm, "OnTimeSetShowData")));
+                Assert.Equal(false, oResult);
+
+                Assert.Equal(true, Ui.Call(new FrmBackground(), "OnTimeSetShowData"));
 
                 DataTable oRows = Db.Query("select gpm_a_id,gpm_t_message,gpm_a_parent_id,gpm_i_reply_state from gh_produce_message where gpm_t_machine = '" + sMachine + "' order by gpm_a_id");
                 Assert.Equal(3, oRows.Rows.Count);

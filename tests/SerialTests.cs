@@ -5,6 +5,7 @@ using System.Globalization;
 using System.IO;
 using System.Reflection;
 using System.Text;
+using System.Threading;
 using cn.com.wq.ashen.Login;
 using cn.com.wq.ashen.PortReceive;
 using Xunit;
@@ -135,6 +136,15 @@ namespace cn.com.wq.ashen.Tests
                 }
                 Assert.Equal("35 AA 05 01 30" + expected + " CC DD", Com1Singleton.instance.GetReceiveCommand("05 AA 35 01 30 CC DD", 10, 10));
                 Assert.Equal("35 AA 73 01 30" + expected + " CC DD", Com1Singleton.instance.GetReceiveCommand("73 AA 35 01 30 CC DD", 10, 10));
+
+                // 两个线程同时收发（如看板与温湿度线程）：各自得到自己那块看板的回复
+                string sOther = null;
+                Thread oThread = new Thread(() => sOther = Com1Singleton.instance.GetReceiveCommand("06 AA 35 01 30 CC DD", 10, 10));
+                oThread.Start();
+                string sMine = Com1Singleton.instance.GetReceiveCommand("07 AA 35 01 30 CC DD", 10, 10);
+                oThread.Join();
+                Assert.Matches("^35 AA 07 01 30( 0[0-9]){18} CC DD$", sMine);
+                Assert.Matches("^35 AA 06 01 30( 0[0-9]){18} CC DD$", sOther);
             }
             finally
             {

@@ -10,7 +10,7 @@ namespace cn.com.wq.ashen.Login
     /// <summary>
     /// COM 口的访问
     ///
-    /// 这是一个单件（singleton）模式，但对Com口的使用还没有丝毫的保护
+    /// 这是一个单件（singleton）模式；收发方法一次只让一个线程使用Com口
     /// </summary>
     class Com1Singleton
     {
@@ -76,6 +76,8 @@ namespace cn.com.wq.ashen.Login
         /// <param name="sCommandToSend">发送的命令</param>
         /// <param name="nCount">发送命令的次数</param>
         /// <returns>返回条发送命令而收到的返回命令</returns>
+        // 看板与温湿度两个线程共用 COM1：同时调用的须等前一次收发结束，否则回复混在一起
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         public string GetReceiveCommand(string sCommandToSend, int nCount, int nDelayCount)
         {
             // The flag goes back to true in finally, so a parse or write exception does not

@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Configuration;
 using System.Data;
 using System.Data.SqlClient;
 using System.Drawing;
@@ -20,7 +21,7 @@ namespace cn.com.wq.ashen.Main
         private PictureEdit pictureEdit1;
         private System.Threading.Thread onTimeFreshShowDataThread;
         private System.DateTime lastCheckDate = new DateTime(1901, 1, 1);
-        private string sLinkDB = "Provider=SQLOLEDB;Data Source=192.168.1.104;Persist Security Info=True;Password=<password>;User ID=sa;Initial Catalog=barcx;jet oledb:database password=<password>";
+        private string sLinkDB = ConfigurationManager.ConnectionStrings["barcx"].ConnectionString;
         /// <summary>
         /// Every plant-specific branch compares against this value. Branches for other plants are
         /// skipped, and only shared sections and this plant's branches post.
@@ -104,11 +105,11 @@ namespace cn.com.wq.ashen.Main
             //定时更新系统消息
 
             if ("RL".Equals(FactoryName))
-                sLinkDB = "Provider=SQLOLEDB;Data Source=192.168.1.104;Persist Security Info=True;Password=<password>;User ID=appuser;Initial Catalog=barcx;jet oledb:database password=<password>";
+                sLinkDB = ConfigurationManager.ConnectionStrings["barcx.RL"].ConnectionString;
             else if ("LC".Equals(FactoryName))
-                sLinkDB = "Provider=SQLOLEDB;Data Source=192.168.0.12;Persist Security Info=True;Password=<password>;User ID=appuser;Initial Catalog=barcx;jet oledb:database password=<password>";
+                sLinkDB = ConfigurationManager.ConnectionStrings["barcx.LC"].ConnectionString;
             else if ("SR".Equals(FactoryName))
-                sLinkDB = "Provider=SQLOLEDB;Data Source=192.168.1.104;Persist Security Info=True;Password=<password>;User ID=appuser;Initial Catalog=barcx;jet oledb:database password=<password>";
+                sLinkDB = ConfigurationManager.ConnectionStrings["barcx.SR"].ConnectionString;
 
             SqlHelper sqlHelper = new SqlHelper(sLinkDB);
             try
@@ -156,12 +157,11 @@ namespace cn.com.wq.ashen.Main
                     // poll after midnight.
                     if (lastCheckDate != DateTime.Parse(DateTime.Now.ToString("yyyy-MM-dd")))
                     {
-                        OnTimeSetShowData();
-                        // This is set after the run returns, whether or not it succeeded, because
-                        // OnTimeSetShowData swallows its own exceptions. A run that fails is not
-                        // repeated that day. The clock is read again here, so a run that crosses
-                        // midnight records the later day.
-                        lastCheckDate = DateTime.Parse(DateTime.Now.ToString("yyyy-MM-dd"));
+                        // This is set only after a run that succeeded. A run that fails has
+                        // reported its error and is repeated at the next poll. The clock is read
+                        // again here, so a run that crosses midnight records the later day.
+                        if (OnTimeSetShowData())
+                            lastCheckDate = DateTime.Parse(DateTime.Now.ToString("yyyy-MM-dd"));
                     }
                     //线程休息5分钟
                     Thread.Sleep(300000);
@@ -175,12 +175,12 @@ namespace cn.com.wq.ashen.Main
             }
         }
 
-        protected void OnTimeSetShowData()
+        protected bool OnTimeSetShowData()
         {
             SqlHelper sqlHelper = new SqlHelper(sLinkDB);
-            // Every section below shares this one connection. Any exception jumps to the empty
-            // catch at the end, so all later sections are skipped for the day. The caller still
-            // records the date, so they are not retried until the next day.
+            // Every section below shares this one connection. Any exception jumps to the catch at
+            // the end, which reports it and returns false, so the caller does not record the date
+            // and the whole run is repeated at the next poll.
             try
             {
                 sqlHelper.Open();
@@ -1235,9 +1235,12 @@ namespace cn.com.wq.ashen.Main
                     }
                 }
                 #endregion
+                return true;
             }
             catch
             {
+                DevExpress.XtraEditors.XtraMessageBox.Show("每日检查系统消息时发生错误", "系统错误", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
+                return false;
             }
             finally
             {
