@@ -19,7 +19,7 @@ namespace cn.com.wq.ashen.Oversee
 	/// <summary>
 	/// Gauges sit in two rows, at y 0 and 385, each 159 wide; captions start at 0.00%.
 	/// </summary>
-	private void InitializeComponentPart5()
+	private void InitializeLayout()
 	{
 		this.layoutControlItem2.TextSize = new System.Drawing.Size(134, 20);
 		this.layoutControlItem3.AppearanceItemCaption.Font = new System.Drawing.Font("Tahoma", 15F);

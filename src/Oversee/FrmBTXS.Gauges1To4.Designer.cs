@@ -13,7 +13,7 @@ namespace cn.com.wq.ashen.Oversee {
         /// Each gauge's upper lamp changes shape at 80 and up, its lower lamp below 20, both
         /// reading that gauge's own scale.
         /// </summary>
-        private void InitializeComponentPart4() {
+        private void InitializeGauges1To4() {
             this.linearScaleStateIndicatorComponent21.Center = new DevExpress.XtraGauges.Core.Base.PointF2D(20F, 190F);
             this.linearScaleStateIndicatorComponent21.IndicatorScale = this.linearScaleComponent9;
             this.linearScaleStateIndicatorComponent21.Name = "linearScaleStateIndicatorComponent21";

@@ -9,7 +9,7 @@ namespace cn.com.wq.ashen.Oversee
 
     public partial class FrmBTXS : System.Windows.Forms.Form
     {
-        private void InitializeComponentPart3()
+        private void InitializeGauges5To9()
         {
             // 
             // gaugeControl9
