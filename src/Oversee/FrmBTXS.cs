@@ -188,7 +188,7 @@ namespace cn.com.wq.ashen.Oversee {
         }
 
         /// <summary>
-        /// Called when [load].
+        /// 读取各棒图上下限，设定指示灯的分界
         /// </summary>
         protected virtual void OnLoad() {
             // The connection string key is read outside the try. If the key is missing, the
@@ -282,9 +282,9 @@ namespace cn.com.wq.ashen.Oversee {
                 float startValue = (float)startValueList[i];
                 BaseReadOnlyList<IIndicatorState> states = ((LinearScaleStateIndicatorComponent)stateControlList[i]).States;
                 states[0].StartValue = 0;
-                states[0].IntervalLength = (float)startValue;
-                states[1].StartValue = (float)startValue;
-                states[1].IntervalLength = 100 - (float)startValue;
+                states[0].IntervalLength = startValue;
+                states[1].StartValue = startValue;
+                states[1].IntervalLength = 100 - startValue;
             }
         }
 
@@ -305,7 +305,7 @@ namespace cn.com.wq.ashen.Oversee {
         }
 
         /// <summary>
-        /// Called when [time fresh show data].
+        /// 刷新线程：每秒在界面线程上刷新一次读数
         /// </summary>
         protected void OnTimeFreshShowData() {
             // The delegate is created once and reused for every post.
@@ -331,7 +331,7 @@ namespace cn.com.wq.ashen.Oversee {
         }
 
         /// <summary>
-        /// Called when [time set show data].
+        /// 读取最新读数并显示在各棒图上
         /// </summary>
         protected void OnTimeSetShowData() {
             // This runs on the UI thread through Invoke, so setting gauge values directly
@@ -350,22 +350,22 @@ namespace cn.com.wq.ashen.Oversee {
                     // scale whose ValueChanged handler writes the caption "浓度n". Each fraction is
                     // scaled to a percentage, so 0.1234 becomes 12.34. The (float) unbox needs a
                     // single-precision column.
-                    linearScaleComponent1.Value = (float)100 * (float)ds.Tables[0].Rows[0]["percent_1"];
-                    linearScaleComponent3.Value = (float)100 * (float)ds.Tables[0].Rows[0]["percent_2"];
-                    linearScaleComponent5.Value = (float)100 * (float)ds.Tables[0].Rows[0]["percent_3"];
-                    linearScaleComponent7.Value = (float)100 * (float)ds.Tables[0].Rows[0]["percent_4"];
-                    linearScaleComponent9.Value = (float)100 * (float)ds.Tables[0].Rows[0]["percent_5"];
-                    linearScaleComponent11.Value = (float)100 * (float)ds.Tables[0].Rows[0]["percent_6"];
-                    linearScaleComponent13.Value = (float)100 * (float)ds.Tables[0].Rows[0]["percent_7"];
-                    linearScaleComponent15.Value = (float)100 * (float)ds.Tables[0].Rows[0]["percent_8"];
-                    linearScaleComponent17.Value = (float)100 * (float)ds.Tables[0].Rows[0]["percent_9"];
-                    linearScaleComponent4.Value = (float)100 * (float)ds.Tables[0].Rows[0]["percent_10"];
-                    linearScaleComponent20.Value = (float)100 * (float)ds.Tables[0].Rows[0]["percent_11"];
-                    linearScaleComponent2.Value = (float)100 * (float)ds.Tables[0].Rows[0]["percent_12"];
-                    linearScaleComponent8.Value = (float)100 * (float)ds.Tables[0].Rows[0]["percent_13"];
-                    linearScaleComponent12.Value = (float)100 * (float)ds.Tables[0].Rows[0]["percent_14"];
-                    linearScaleComponent16.Value = (float)100 * (float)ds.Tables[0].Rows[0]["percent_15"];
-                    linearScaleComponent19.Value = (float)100 * (float)ds.Tables[0].Rows[0]["percent_16"];
+                    linearScaleComponent1.Value = 100 * (float)ds.Tables[0].Rows[0]["percent_1"];
+                    linearScaleComponent3.Value = 100 * (float)ds.Tables[0].Rows[0]["percent_2"];
+                    linearScaleComponent5.Value = 100 * (float)ds.Tables[0].Rows[0]["percent_3"];
+                    linearScaleComponent7.Value = 100 * (float)ds.Tables[0].Rows[0]["percent_4"];
+                    linearScaleComponent9.Value = 100 * (float)ds.Tables[0].Rows[0]["percent_5"];
+                    linearScaleComponent11.Value = 100 * (float)ds.Tables[0].Rows[0]["percent_6"];
+                    linearScaleComponent13.Value = 100 * (float)ds.Tables[0].Rows[0]["percent_7"];
+                    linearScaleComponent15.Value = 100 * (float)ds.Tables[0].Rows[0]["percent_8"];
+                    linearScaleComponent17.Value = 100 * (float)ds.Tables[0].Rows[0]["percent_9"];
+                    linearScaleComponent4.Value = 100 * (float)ds.Tables[0].Rows[0]["percent_10"];
+                    linearScaleComponent20.Value = 100 * (float)ds.Tables[0].Rows[0]["percent_11"];
+                    linearScaleComponent2.Value = 100 * (float)ds.Tables[0].Rows[0]["percent_12"];
+                    linearScaleComponent8.Value = 100 * (float)ds.Tables[0].Rows[0]["percent_13"];
+                    linearScaleComponent12.Value = 100 * (float)ds.Tables[0].Rows[0]["percent_14"];
+                    linearScaleComponent16.Value = 100 * (float)ds.Tables[0].Rows[0]["percent_15"];
+                    linearScaleComponent19.Value = 100 * (float)ds.Tables[0].Rows[0]["percent_16"];
                 }
             } catch (Exception) {
                 // Not rethrown: the next refresh tries again, and an exception here would reach
