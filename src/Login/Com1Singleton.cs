@@ -34,7 +34,7 @@ namespace cn.com.wq.ashen.Login
         /// 构造
         /// </summary>
         private Com1Singleton(){
-            oSerialPort = new SerialPort("COM1");;                                                          // 串口名称
+            oSerialPort = new SerialPort("COM1");                                                           // 串口名称
             oSerialPort.BaudRate = 4800;                                                                    // 配置波特率
             oSerialPort.StopBits = StopBits.One;                                                            // 终止位
             oSerialPort.Parity = Parity.None;                                                               // 数据流中无奇偶校验

@@ -34,8 +34,8 @@ namespace cn.com.wq.ashen.PortReceive
 
         // 多线程共用
 
-        private Thread Thread_TIM_100MS_START;
-        private Thread Thread_TIM_100MS_STOP;
+        private Thread Thread_TIM_1M_START;
+        private Thread Thread_TIM_1M_STOP;
 
         #endregion
 
@@ -195,11 +195,11 @@ namespace cn.com.wq.ashen.PortReceive
                     // with BeginInvoke. Disabling the timer here and enabling it after the
                     // database update restarts its 60000 ms interval, so the one-minute warning
                     // counts from each valid frame.
-                    Thread_TIM_100MS_STOP = new Thread(new ThreadStart(TM_TIMER_100MS_STOP));
+                    Thread_TIM_1M_STOP = new Thread(new ThreadStart(TM_TIMER_1M_STOP));
                     try
                     {
-                        Thread_TIM_100MS_STOP.Start();
-                        Thread_TIM_100MS_STOP.Join();                   // 停止的请求须先于下面启动的请求投递
+                        Thread_TIM_1M_STOP.Start();
+                        Thread_TIM_1M_STOP.Join();                     // 停止的请求须先于下面启动的请求投递
                     }
                     catch (Exception ex)
                     {
@@ -216,10 +216,10 @@ namespace cn.com.wq.ashen.PortReceive
                     this.UpdateDatabase(numList);
 
 
-                    Thread_TIM_100MS_START = new Thread(new ThreadStart(TM_TIMER_100MS_START));
+                    Thread_TIM_1M_START = new Thread(new ThreadStart(TM_TIMER_1M_START));
                     try
                     {
-                        Thread_TIM_100MS_START.Start();
+                        Thread_TIM_1M_START.Start();
                     }
                     catch (Exception ex)
                     {
@@ -239,8 +239,7 @@ namespace cn.com.wq.ashen.PortReceive
         /// </summary>
         private bool isCheckCrcOk(byte[] realByteReceive)
         {
-            bool isRightCrc = CRC_CHK(realByteReceive);
-            return isRightCrc;
+            return CRC_CHK(realByteReceive);
         }
 
         private int ConvertTwoHex(byte byteLeft, byte byteRight)
@@ -565,25 +564,23 @@ namespace cn.com.wq.ashen.PortReceive
         }
 
         // 多线程使用的控制函数
-        private void TM_TIMER_100MS_START()
+        private void TM_TIMER_1M_START()
         {
-            MethodInvoker mk = new MethodInvoker(TIM_100MS_START);
-            this.BeginInvoke(mk);
+            this.BeginInvoke(new MethodInvoker(TIM_1M_START));
             return;
         }
-        private void TM_TIMER_100MS_STOP()
+        private void TM_TIMER_1M_STOP()
         {
-            MethodInvoker mk = new MethodInvoker(TIM_100MS_END);
-            this.BeginInvoke(mk);
+            this.BeginInvoke(new MethodInvoker(TIM_1M_END));
             return;
         }
-        // 实际的安则函如下：
-        private void TIM_100MS_START()
+        // 实际开关定时器的函数如下：
+        private void TIM_1M_START()
         {
             this.TIM_1M.Enabled = true;
             return;
         }
-        private void TIM_100MS_END()
+        private void TIM_1M_END()
         {
             this.TIM_1M.Enabled = false;
             return;
