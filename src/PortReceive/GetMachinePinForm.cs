@@ -63,9 +63,9 @@ namespace cn.com.wq.ashen.PortReceive
 			base.Dispose( disposing );
         }
 
-        #region 初始化工位看板集对象
+        #region Windows 窗体设计器生成的代码
         /// <summary>
-        /// 初始化工位看板集对象
+        /// 设计器支持所需的方法
         /// </summary>
         private void InitializeComponent()
         {
@@ -333,21 +333,21 @@ namespace cn.com.wq.ashen.PortReceive
                                                            + machinePin1ReceiveData4.ToString()
                                                            + machinePin1ReceiveData5.ToString()
                                                            + machinePin1ReceiveData6.ToString();
-                                // 解析颜色
-                                string machinePin1ColorCode = machinePin1ReceiveData7.ToString()
-                                                            + machinePin1ReceiveData8.ToString()
-                                                            + machinePin1ReceiveData9.ToString()
-                                                            + machinePin1ReceiveData10.ToString();
                                 // 计划数
-                                string machinePin1PlanNumber = machinePin1ReceiveData11.ToString()
-                                                             + machinePin1ReceiveData12.ToString()
-                                                             + machinePin1ReceiveData13.ToString()
-                                                             + machinePin1ReceiveData14.ToString();
+                                string machinePin1PlanNumber = machinePin1ReceiveData7.ToString()
+                                                             + machinePin1ReceiveData8.ToString()
+                                                             + machinePin1ReceiveData9.ToString()
+                                                             + machinePin1ReceiveData10.ToString();
                                 // 生产数
-                                string machinePin1Number = machinePin1ReceiveData15.ToString()
-                                                         + machinePin1ReceiveData16.ToString()
-                                                         + machinePin1ReceiveData17.ToString()
-                                                         + machinePin1ReceiveData18.ToString();
+                                string machinePin1ProduceNumber = machinePin1ReceiveData11.ToString()
+                                                                + machinePin1ReceiveData12.ToString()
+                                                                + machinePin1ReceiveData13.ToString()
+                                                                + machinePin1ReceiveData14.ToString();
+                                // 不良数
+                                string machinePin1BadNumber = machinePin1ReceiveData15.ToString()
+                                                            + machinePin1ReceiveData16.ToString()
+                                                            + machinePin1ReceiveData17.ToString()
+                                                            + machinePin1ReceiveData18.ToString();
                                 // 机种原始字节
                                 string machinePin1TypeCodeText = commandReceiveArray[5]
                                                                + commandReceiveArray[6]
@@ -361,9 +361,9 @@ namespace cn.com.wq.ashen.PortReceive
                                 machinePinTemp.LastTimeGetInfo = machinePinTemp.ThisTimeGetInfo;
                                 machinePinTemp.ThisTimeGetDate = System.DateTime.Now;
                                 machinePinTemp.ThisTimeGetInfo = machinePin1TypeCode + " "
-                                                               + machinePin1ColorCode + " "
                                                                + machinePin1PlanNumber + " "
-                                                               + machinePin1Number;
+                                                               + machinePin1ProduceNumber + " "
+                                                               + machinePin1BadNumber;
                                 machinePinTemp.MachineState = 0;
                                 
                                 #endregion
@@ -474,9 +474,9 @@ namespace cn.com.wq.ashen.PortReceive
                                 }
                                 else // 如果品番没有变化时,只更新计划,生产,不良
                                 {
-                                    if (!machinePin1ColorCode.Equals(AddZeroString(((int)planNum).ToString(), 4))
-                                        || !machinePin1PlanNumber.Equals(AddZeroString(((int)producNum).ToString(), 4))
-                                        || !machinePin1Number.Equals(AddZeroString(((int)wholebadpiece_num).ToString(), 4)))
+                                    if (!machinePin1PlanNumber.Equals(AddZeroString(((int)planNum).ToString(), 4))
+                                        || !machinePin1ProduceNumber.Equals(AddZeroString(((int)producNum).ToString(), 4))
+                                        || !machinePin1BadNumber.Equals(AddZeroString(((int)wholebadpiece_num).ToString(), 4)))
                                     {
                                         // Same layout as the full write, with 31 in place of 33.
                                         // It is sent only when the check above finds a difference.
@@ -638,10 +638,8 @@ namespace cn.com.wq.ashen.PortReceive
         {
             StringBuilder stringBuilderForSendCommand = new StringBuilder("");
             int index = 0;
-            char oneCharOfSendCommand;
-            foreach (char endOfSendCommand in sCommand)
+            foreach (char oneCharOfSendCommand in sCommand)
             {
-                oneCharOfSendCommand = endOfSendCommand;
                 stringBuilderForSendCommand.Append(oneCharOfSendCommand);
                 // A separator goes after every second character unless that pair ends the string.
                 // "73AA35" becomes "73 AA 35", and an odd-length "ABC" becomes "AB C". Empty input
@@ -660,10 +658,8 @@ namespace cn.com.wq.ashen.PortReceive
         private string ConvertToZeroString(string sCommand)
         {
             StringBuilder stringBuilderForSendCommand = new StringBuilder("");
-            char oneCharOfSendCommand;
-            foreach (char endOfSendCommand in sCommand)
+            foreach (char oneCharOfSendCommand in sCommand)
             {
-                oneCharOfSendCommand = endOfSendCommand;
                 // Each character becomes a two-character byte with a leading zero, so "123" gives
                 // "010203" and one digit maps to one byte. Empty input returns empty.
                 stringBuilderForSendCommand.Append("0");
@@ -698,7 +694,7 @@ namespace cn.com.wq.ashen.PortReceive
             private string sLastTimeGetInfo = string.Empty;
             private DateTime oThisTimeGetDate = new System.DateTime();
             /// <summary>
-            /// Holds four space-separated fields (type, color, plan and output) as built by the
+            /// Holds four space-separated fields (type, plan, output and defects) as built by the
             /// polling loop. The summary step splits on these spaces.
             /// </summary>
             private string sThisTimeGetInfo = string.Empty;
