@@ -190,7 +190,7 @@ namespace cn.com.wq.ashen.PortReceive
 
                         // This holds the humidity query command loaded from
                         // kcm_t_wetness_query_command.
-                        string strMachineWatchControlState = oIcCard.MachineWetness;
+                        string strWetnessQueryCommand = oIcCard.MachineWetness;
                         string[] strMachineWatchControlArr = null;
                         //获取湿度调节的启停状态
                         if (Com1Singleton.instance.isAvailable)
@@ -212,11 +212,11 @@ namespace cn.com.wq.ashen.PortReceive
                                 }
                             }
                             //获取温湿度信息
-                            string sWetnessCommand = Com1Singleton.instance.GetReceiveCommand(strMachineWatchControlState, 1, 2);
+                            string sWetnessCommand = Com1Singleton.instance.GetReceiveCommand(strWetnessQueryCommand, 1, 2);
 
                             // The last exchange is recorded whether or not the reply later passes
                             // validation.
-                            oIcCard.SendCommand = strMachineWatchControlState;
+                            oIcCard.SendCommand = strWetnessQueryCommand;
                             oIcCard.ReceiveCommand = sWetnessCommand;
 
                             if (this.IsReceiveWetnessCommandRight(sWetnessCommand, oIcCard.MachineWetnessAddr))
@@ -608,9 +608,9 @@ namespace cn.com.wq.ashen.PortReceive
             private int nMachineState = 0;
             private int nWetnessControlState = 0;
             private DateTime oLastTimeGetDate = new DateTime();
-            private string oLastTimeGetInfo = string.Empty;
+            private string sLastTimeGetInfo = string.Empty;
             private DateTime oThisTimeGetDate = new DateTime();
-            private string oThisTimeGetInfo = string.Empty;
+            private string sThisTimeGetInfo = string.Empty;
             private string sSendCommand = string.Empty;
             private string sReceiveCommand = string.Empty;
 
@@ -682,8 +682,8 @@ namespace cn.com.wq.ashen.PortReceive
 
             public string LastTimeGetInfo
             {
-                get { return oLastTimeGetInfo; }
-                set { oLastTimeGetInfo = value; }
+                get { return sLastTimeGetInfo; }
+                set { sLastTimeGetInfo = value; }
             }
 
             public DateTime ThisTimeGetDate
@@ -694,8 +694,8 @@ namespace cn.com.wq.ashen.PortReceive
 
             public string ThisTimeGetInfo
             {
-                get { return oThisTimeGetInfo; }
-                set { oThisTimeGetInfo = value; }
+                get { return sThisTimeGetInfo; }
+                set { sThisTimeGetInfo = value; }
             }
 
             public string SendCommand
