@@ -209,7 +209,7 @@ namespace cn.com.wq.ashen.Main
                 // These accumulators are shared by all sections. Each section clears them before
                 // the next one appends, and everything from here to the invoice section is skipped
                 // on Sundays.
-                string sToConrim = string.Empty;
+                string sToConfirm = string.Empty;
                 string sToTech = string.Empty;
                 string sToTech_Lin = string.Empty;
                 string sToTech_Qi = string.Empty;
@@ -270,19 +270,19 @@ namespace cn.com.wq.ashen.Main
                     foreach (DataRow dr in dsNeedVerify.Tables["NeedVerify"].Rows)
                     {
                         if (!IsObjectNullOrEmpty(dr["goi_t_code"]))
-                            sToConrim = sToConrim + dr["goi_t_code"].ToString() + " ";
+                            sToConfirm = sToConfirm + dr["goi_t_code"].ToString() + " ";
                     }
-                    if (!string.Empty.Equals(sToConrim))
+                    if (!string.Empty.Equals(sToConfirm))
                     {
                         if ("RL".Equals(FactoryName))
                         {
-                            sToConrim += "需要审核";
+                            sToConfirm += "需要审核";
                             sqlHelper.Execute("insert into gh_produce_message(gpm_d_post,gpm_t_people,gpm_t_department,gpm_t_machine,gpl_t_code,gpl_t_colorNo,gpm_t_message,gpm_i_state,gpm_a_parent_id) " +
-                                "values(getDate(),'企业小助手','星河织造','钱总','','','" + EscapeSql(sToConrim) + "',1,0)");
+                                "values(getDate(),'企业小助手','星河织造','钱总','','','" + EscapeSql(sToConfirm) + "',1,0)");
                         }
                         // Cleared for every plant, not only the one that posts, because the
                         // purchase section below appends to the same string.
-                        sToConrim = string.Empty;
+                        sToConfirm = string.Empty;
                     }
 
                     //发外单及内制单制作工艺单
@@ -353,25 +353,25 @@ namespace cn.com.wq.ashen.Main
                     foreach (DataRow dr4 in dsNeedPurchase.Tables["NeedPurchase"].Rows)
                     {
                         if (!IsObjectNullOrEmpty(dr4["gpl_t_code"]))
-                            sToConrim = sToConrim + dr4["gpl_t_code"].ToString() + " ";
+                            sToConfirm = sToConfirm + dr4["gpl_t_code"].ToString() + " ";
                     }
-                    if (!string.Empty.Equals(sToConrim))
+                    if (!string.Empty.Equals(sToConfirm))
                     {
                         if ("RL".Equals(FactoryName))
                         {
-                            sToConrim += "需要采购";
+                            sToConfirm += "需要采购";
                             sqlHelper.Execute("insert into gh_produce_message(gpm_d_post,gpm_t_people,gpm_t_department,gpm_t_machine,gpl_t_code,gpl_t_colorNo,gpm_t_message,gpm_i_state,gpm_a_parent_id) " +
-                                "values(getDate(),'企业小助手','星河织造','吴立新','','','" + EscapeSql(sToConrim) + "',1,0)");
+                                "values(getDate(),'企业小助手','星河织造','吴立新','','','" + EscapeSql(sToConfirm) + "',1,0)");
                         }
                         else if ("SR".Equals(FactoryName))
                         {
-                            sToConrim += "需要采购";
+                            sToConfirm += "需要采购";
                             sqlHelper.Execute("insert into gh_produce_message(gpm_d_post,gpm_t_people,gpm_t_department,gpm_t_machine,gpl_t_code,gpl_t_colorNo,gpm_t_message,gpm_i_state,gpm_a_parent_id) " +
-                                "values(getDate(),'企业小助手','星河织造','郑国强','','','" + EscapeSql(sToConrim) + "',1,0)");
+                                "values(getDate(),'企业小助手','星河织造','郑国强','','','" + EscapeSql(sToConfirm) + "',1,0)");
                         }
                         // Cleared for every plant before the next section, which appends to the
                         // same string.
-                        sToConrim = string.Empty;
+                        sToConfirm = string.Empty;
                     }
 
                     //长期齐料未完成
@@ -381,11 +381,11 @@ namespace cn.com.wq.ashen.Main
                     foreach (DataRow dr5 in dsMaterialUnOK.Tables["MaterialUnOK"].Rows)
                     {
                         if (!IsObjectNullOrEmpty(dr5["gpl_t_code"]))
-                            sToConrim = sToConrim + dr5["gpl_t_code"].ToString() + " ";
+                            sToConfirm = sToConfirm + dr5["gpl_t_code"].ToString() + " ";
                     }
-                    if (!string.Empty.Equals(sToConrim))
+                    if (!string.Empty.Equals(sToConfirm))
                     {
-                        sToConrim = string.Empty;
+                        sToConfirm = string.Empty;
                     }
 
                     //完成齐料确认
@@ -467,8 +467,8 @@ namespace cn.com.wq.ashen.Main
                         }
 
                         // Goes to the order principal through the repeat check, for every plant.
-                        sToConrim = goi_t_code + " " + gpl_t_code + " " + gpl_t_colorNo + " " + decimal.Round(god_d_num, 1).ToString() + gpl_t_unit + "\r\n" + "已齐料，请提醒生管排机"; //通知生管备料
-                        InsertUnRepeatMsg(sToConrim, goi_t_principal);
+                        sToConfirm = goi_t_code + " " + gpl_t_code + " " + gpl_t_colorNo + " " + decimal.Round(god_d_num, 1).ToString() + gpl_t_unit + "\r\n" + "已齐料，请提醒生管排机"; //通知生管备料
+                        InsertUnRepeatMsg(sToConfirm, goi_t_principal);
                         // Fills the marker only when it is still null, so a name written by the RL
                         // branch above is kept. For the other plants this 'Admin' value is what
                         // keeps the row out of the next day's query.
@@ -512,20 +512,20 @@ namespace cn.com.wq.ashen.Main
                         if (!IsObjectNullOrEmpty(dr6["goi_t_principal"]))
                             goi_t_principal = dr6["goi_t_principal"].ToString();
 
-                        sToConrim = goi_t_code + " " + gpl_t_code + " " + gpl_t_colorNo + " " + decimal.Round(god_d_num, 1).ToString() + gpl_t_unit + "\r\n" + "已齐料7天，请排机"; //通知生管备料
+                        sToConfirm = goi_t_code + " " + gpl_t_code + " " + gpl_t_colorNo + " " + decimal.Round(god_d_num, 1).ToString() + gpl_t_unit + "\r\n" + "已齐料7天，请排机"; //通知生管备料
                         // The band is part of the text, and InsertUnRepeatMsg skips exact repeats
                         // per recipient. Daily reruns therefore post each band once per detail and
                         // recipient. Example: prepared 10 days ago gives the 7-day text; on day 16
                         // the detail moves to the 15-day text and one new message goes out.
-                        InsertUnRepeatMsg(sToConrim, goi_t_principal);
+                        InsertUnRepeatMsg(sToConfirm, goi_t_principal);
                         if ("RL".Equals(FactoryName))
                         {
                             // For RL a copy also goes to the recipient for L or non-L codes,
                             // deduplicated separately from the principal's copy.
                             if (gpl_t_code.StartsWith("L"))
-                                InsertUnRepeatMsg(sToConrim, "孙雅琴");
+                                InsertUnRepeatMsg(sToConfirm, "孙雅琴");
                             else
-                                InsertUnRepeatMsg(sToConrim, "冯志远");
+                                InsertUnRepeatMsg(sToConfirm, "冯志远");
                         }
                     }
 
@@ -553,14 +553,14 @@ namespace cn.com.wq.ashen.Main
                         if (!IsObjectNullOrEmpty(dr6["goi_t_principal"]))
                             goi_t_principal = dr6["goi_t_principal"].ToString();
 
-                        sToConrim = goi_t_code + " " + gpl_t_code + " " + gpl_t_colorNo + " " + decimal.Round(god_d_num, 1).ToString() + gpl_t_unit + "\r\n" + "已齐料15天，请排机"; //通知生管备料
-                        InsertUnRepeatMsg(sToConrim, goi_t_principal);
+                        sToConfirm = goi_t_code + " " + gpl_t_code + " " + gpl_t_colorNo + " " + decimal.Round(god_d_num, 1).ToString() + gpl_t_unit + "\r\n" + "已齐料15天，请排机"; //通知生管备料
+                        InsertUnRepeatMsg(sToConfirm, goi_t_principal);
                         if ("RL".Equals(FactoryName))
                         {
                             if (gpl_t_code.StartsWith("L"))
-                                InsertUnRepeatMsg(sToConrim, "孙雅琴");
+                                InsertUnRepeatMsg(sToConfirm, "孙雅琴");
                             else
-                                InsertUnRepeatMsg(sToConrim, "冯志远");
+                                InsertUnRepeatMsg(sToConfirm, "冯志远");
                         }
                     }
 
@@ -587,14 +587,14 @@ namespace cn.com.wq.ashen.Main
                         if (!IsObjectNullOrEmpty(dr6["goi_t_principal"]))
                             goi_t_principal = dr6["goi_t_principal"].ToString();
 
-                        sToConrim = goi_t_code + " " + gpl_t_code + " " + gpl_t_colorNo + " " + decimal.Round(god_d_num, 1).ToString() + gpl_t_unit + "\r\n" + "已齐料30天，请排机"; //通知生管备料
-                        InsertUnRepeatMsg(sToConrim, goi_t_principal);
+                        sToConfirm = goi_t_code + " " + gpl_t_code + " " + gpl_t_colorNo + " " + decimal.Round(god_d_num, 1).ToString() + gpl_t_unit + "\r\n" + "已齐料30天，请排机"; //通知生管备料
+                        InsertUnRepeatMsg(sToConfirm, goi_t_principal);
                         if ("RL".Equals(FactoryName))
                         {
                             if (gpl_t_code.StartsWith("L"))
-                                InsertUnRepeatMsg(sToConrim, "孙雅琴");
+                                InsertUnRepeatMsg(sToConfirm, "孙雅琴");
                             else
-                                InsertUnRepeatMsg(sToConrim, "冯志远");
+                                InsertUnRepeatMsg(sToConfirm, "冯志远");
                         }
                     }
 
@@ -622,14 +622,14 @@ namespace cn.com.wq.ashen.Main
                         if (!IsObjectNullOrEmpty(dr6["goi_t_principal"]))
                             goi_t_principal = dr6["goi_t_principal"].ToString();
 
-                        sToConrim = goi_t_code + " " + gpl_t_code + " " + gpl_t_colorNo + " " + decimal.Round(god_d_num, 1).ToString() + gpl_t_unit + "\r\n" + "已齐料45天，请排机"; //通知生管备料
-                        InsertUnRepeatMsg(sToConrim, goi_t_principal);
+                        sToConfirm = goi_t_code + " " + gpl_t_code + " " + gpl_t_colorNo + " " + decimal.Round(god_d_num, 1).ToString() + gpl_t_unit + "\r\n" + "已齐料45天，请排机"; //通知生管备料
+                        InsertUnRepeatMsg(sToConfirm, goi_t_principal);
                         if ("RL".Equals(FactoryName))
                         {
                             if (gpl_t_code.StartsWith("L"))
-                                InsertUnRepeatMsg(sToConrim, "孙雅琴");
+                                InsertUnRepeatMsg(sToConfirm, "孙雅琴");
                             else
-                                InsertUnRepeatMsg(sToConrim, "冯志远");
+                                InsertUnRepeatMsg(sToConfirm, "冯志远");
                         }
                     }
 
@@ -662,7 +662,7 @@ namespace cn.com.wq.ashen.Main
                             gmss_n_minOrderNum = decimal.Parse(dr7["gmss_n_minOrderNum"].ToString());
 
                         decimal instockNum = 0.0M, tocomeNum = 0.0M, touseNum = 0.0M, needPurchaseNum = 0.0M;
-                        decimal instockNumSum = 0.0M, instockOutNum = 0.0M, toupseNumSum = 0.0M, deliveryOutNum = 0.0M;
+                        decimal instockNumSum = 0.0M, instockOutNum = 0.0M, touseNumSum = 0.0M, deliveryOutNum = 0.0M;
 
                         //在库数量：入库 - 出库
                         DataSet dsIncome = new DataSet();
@@ -705,13 +705,13 @@ namespace cn.com.wq.ashen.Main
                         sqlHelper.Execute("select gh_prodc_used.gmc_a_id,gh_prodc_used.gpu_n_cost,gh_order_tech_1.got_n_produceNum,gh_prodc_used.gpu_n_cost * gh_order_tech_1.got_n_produceNum as OrderMaterialNeed from gh_order_info left outer join gh_order_detail on gh_order_detail.goi_a_id = gh_order_info.goi_a_id left outer join gh_order_tech_1 on gh_order_tech_1.goi_a_id = gh_order_detail.goi_a_id and gh_order_tech_1.gpl_a_id = gh_order_detail.gpl_a_id left outer join gh_prodc_used on gh_prodc_used.gpl_a_id = gh_order_detail.gpl_a_id where gmc_t_type = '" + EscapeSql(gmc_t_type) + "' and gmc_t_texture = '" + EscapeSql(gmc_t_texture) + "' and gmc_t_spec = '" + EscapeSql(gmc_t_spec) + "' and gmc_t_colorNo like '" + EscapeSql(gmc_t_colorNo) + "%' and goi_i_close_state = 0", dsTouse, "OrderNeed");
                         foreach (DataRow drOrderNeed in dsTouse.Tables["OrderNeed"].Rows)
                         {
-                            decimal tempBadpoint = 0.0M;
+                            decimal orderMaterialNeed = 0.0M;
                             if (!IsObjectNullOrEmpty(drOrderNeed["OrderMaterialNeed"]))
-                                tempBadpoint = decimal.Parse(drOrderNeed["OrderMaterialNeed"].ToString());
+                                orderMaterialNeed = decimal.Parse(drOrderNeed["OrderMaterialNeed"].ToString());
                             // Each row is rounded to three decimals before summing, so the total
                             // can differ slightly from rounding the sum.
-                            tempBadpoint = decimal.Round(tempBadpoint, 3);
-                            toupseNumSum = toupseNumSum + tempBadpoint;
+                            orderMaterialNeed = decimal.Round(orderMaterialNeed, 3);
+                            touseNumSum = touseNumSum + orderMaterialNeed;
                         }
 
                         //领料需料：订单出仓数量
@@ -726,7 +726,7 @@ namespace cn.com.wq.ashen.Main
                         instockNum = instockNumSum - instockOutNum;
                         // Outstanding need is order need minus what has already been issued
                         // against open orders.
-                        touseNum = toupseNumSum - deliveryOutNum;
+                        touseNum = touseNumSum - deliveryOutNum;
                         // Worked example: safe stock 100, outstanding need 50, in stock 80, on the
                         // way 30 gives 100 + 50 − 80 − 30 = 40. If the left side does not exceed
                         // the right, the amount stays 0.
@@ -739,16 +739,16 @@ namespace cn.com.wq.ashen.Main
                         {
                             // The amount is printed unrounded. Only RL and LC have a recipient, so
                             // other plants post nothing here.
-                            sToConrim = gmc_t_type + " " + gmc_t_texture + " " + gmc_t_spec + " " + gmc_t_colorNo + " 需要采购" + needPurchaseNum.ToString() + "\r\n";
+                            sToConfirm = gmc_t_type + " " + gmc_t_texture + " " + gmc_t_spec + " " + gmc_t_colorNo + " 需要采购" + needPurchaseNum.ToString() + "\r\n";
                             if ("RL".Equals(FactoryName))
-                                InsertUnRepeatMsg(sToConrim, "吴立新");
+                                InsertUnRepeatMsg(sToConfirm, "吴立新");
                             else if ("LC".Equals(FactoryName))
-                                InsertUnRepeatMsg(sToConrim, "曹红英");
+                                InsertUnRepeatMsg(sToConfirm, "曹红英");
                         }
                     }
 
                     //入库偏差报警
-                    sToConrim = string.Empty;
+                    sToConfirm = string.Empty;
                     DataSet dsMaterialOverIncome = new DataSet();
                     // Selects purchase lines received within the last 15 days whose received total
                     // exceeds the ordered total by more than 1 unit, with a positive ordered
@@ -758,7 +758,7 @@ namespace cn.com.wq.ashen.Main
                     sqlHelper.Execute("select gh_provide_catalogue.gpc_t_name,gh_stock_input.gsi_t_principal,gh_stock_input.gsi_da_purchase,gmc_t_type,gmc_t_code,gmc_t_name,gmc_t_spec,gmc_t_colorNo,(select sum(gsd_d_num) from v_gh_stock_material where v_gh_stock_material.gmc_a_id = gh_stock_detail.gmc_a_id and v_gh_stock_material.gsi_da_purchase = gh_stock_input.gsi_da_purchase) as gsd_d_num,gmc_t_unit,gsd_d_price,(isnull((select sum(gmid_d_num) from gh_material_incomedetail where gh_material_incomedetail.gsd_a_id = gh_stock_detail.gsd_a_id),0)) as gmid_d_num,(isnull((select sum(gmid_d_num) from gh_material_incomedetail where gh_material_incomedetail.gsd_a_id = gh_stock_detail.gsd_a_id),0) - (select sum(gsd_d_num) from v_gh_stock_material where v_gh_stock_material.gmc_a_id = gh_stock_detail.gmc_a_id and v_gh_stock_material.gsi_da_purchase = gh_stock_input.gsi_da_purchase)) * gsd_d_price as OverIncomeMoney from gh_stock_detail left outer join gh_stock_input on gh_stock_input.gsi_a_id = gh_stock_detail.gsi_a_id left outer join gh_provide_catalogue on gh_provide_catalogue.gpc_a_id = gh_stock_input.gpc_a_id where gsd_a_id in(select distinct gh_material_incomedetail.gsd_a_id from gh_material_income left outer join gh_material_incomedetail on gh_material_incomedetail.gmi_a_id = gh_material_income.gmi_a_id where gh_material_income.gmi_da_income >= dateadd(day,-15,getDate())) and (isnull((select sum(gmid_d_num) from gh_material_incomedetail where gh_material_incomedetail.gsd_a_id = gh_stock_detail.gsd_a_id),0) - (select sum(gsd_d_num) from v_gh_stock_material where v_gh_stock_material.gmc_a_id = gh_stock_detail.gmc_a_id and v_gh_stock_material.gsi_da_purchase = gh_stock_input.gsi_da_purchase)) > 1 and ((select sum(gsd_d_num) from v_gh_stock_material where v_gh_stock_material.gmc_a_id = gh_stock_detail.gmc_a_id and v_gh_stock_material.gsi_da_purchase = gh_stock_input.gsi_da_purchase)) > 0 order by gmc_t_type,gh_stock_input.gsi_da_purchase", dsMaterialOverIncome, "MaterialOverIncome");
                     foreach (DataRow dr8 in dsMaterialOverIncome.Tables["MaterialOverIncome"].Rows)
                     {
-                        sToConrim = string.Empty;
+                        sToConfirm = string.Empty;
 
                         string gsi_da_purchase = string.Empty;
                         string gpc_t_name = string.Empty;
@@ -776,8 +776,7 @@ namespace cn.com.wq.ashen.Main
 
                         if (!IsObjectNullOrEmpty(dr8["gsi_da_purchase"]))
                         {
-                            DateTime gsi_da_purchase2 = (DateTime)dr8["gsi_da_purchase"];
-                            gsi_da_purchase = gsi_da_purchase2.ToString("yyyy-MM-dd");
+                            gsi_da_purchase = ((DateTime)dr8["gsi_da_purchase"]).ToString("yyyy-MM-dd");
                         }
                         if (!IsObjectNullOrEmpty(dr8["gpc_t_name"]))
                             gpc_t_name = dr8["gpc_t_name"].ToString();
@@ -812,19 +811,19 @@ namespace cn.com.wq.ashen.Main
                             if (gmc_t_type.Contains("布"))
                             {
                                 if (gsd_d_num >= 0 && gsd_d_num < 500 && OverRate > 0.05M || gsd_d_num >= 500 && gsd_d_num < 1000 && OverRate > 0.03M || gsd_d_num >= 1000 && gsd_d_num < 2000 && OverRate > 0.02M || gsd_d_num >= 2000 && gsd_d_num < 999999 && OverRate > 0.01M || gmid_d_num - gsd_d_num > 40)
-                                    sToConrim = gsi_da_purchase + " 采购 " + gpc_t_name + " " + gmc_t_type + " " + gmc_t_spec + " " + gmc_t_colorNo + " " + decimal.Round(gsd_d_num, 1).ToString() + gmc_t_unit + "，累计入库" + decimal.Round(gmid_d_num, 1).ToString() + gmc_t_unit + "，超出" + decimal.Round((100 * OverRate), 1).ToString() + "% " + decimal.Round(gmid_d_num - gsd_d_num, 1).ToString() + gmc_t_unit + " " + decimal.Round(OverIncomeMoney, 1).ToString() + "元";
+                                    sToConfirm = gsi_da_purchase + " 采购 " + gpc_t_name + " " + gmc_t_type + " " + gmc_t_spec + " " + gmc_t_colorNo + " " + decimal.Round(gsd_d_num, 1).ToString() + gmc_t_unit + "，累计入库" + decimal.Round(gmid_d_num, 1).ToString() + gmc_t_unit + "，超出" + decimal.Round((100 * OverRate), 1).ToString() + "% " + decimal.Round(gmid_d_num - gsd_d_num, 1).ToString() + gmc_t_unit + " " + decimal.Round(OverIncomeMoney, 1).ToString() + "元";
                             }
                             else
-                                sToConrim = gsi_da_purchase + " 采购 " + gpc_t_name + " " + gmc_t_type + " " + gmc_t_spec + " " + gmc_t_colorNo + " " + decimal.Round(gsd_d_num, 1).ToString() + gmc_t_unit + "，累计入库" + decimal.Round(gmid_d_num, 1).ToString() + gmc_t_unit + "，超出" + decimal.Round((100 * OverRate), 1).ToString() + "% " + decimal.Round(gmid_d_num - gsd_d_num, 1).ToString() + gmc_t_unit + " " + decimal.Round(OverIncomeMoney, 1).ToString() + "元";
+                                sToConfirm = gsi_da_purchase + " 采购 " + gpc_t_name + " " + gmc_t_type + " " + gmc_t_spec + " " + gmc_t_colorNo + " " + decimal.Round(gsd_d_num, 1).ToString() + gmc_t_unit + "，累计入库" + decimal.Round(gmid_d_num, 1).ToString() + gmc_t_unit + "，超出" + decimal.Round((100 * OverRate), 1).ToString() + "% " + decimal.Round(gmid_d_num - gsd_d_num, 1).ToString() + gmc_t_unit + " " + decimal.Round(OverIncomeMoney, 1).ToString() + "元";
                             // Posts only when there is text and a purchasing principal. A fixed
                             // recipient always gets a copy, and one more recipient is added when
                             // the money exceeds 1000.
-                            if (!IsObjectNullOrEmpty(sToConrim) && !IsObjectNullOrEmpty(gsi_t_principal))
+                            if (!IsObjectNullOrEmpty(sToConfirm) && !IsObjectNullOrEmpty(gsi_t_principal))
                             {
-                                InsertUnRepeatMsg(sToConrim, gsi_t_principal);
-                                InsertUnRepeatMsg(sToConrim, "杨俊杰");
+                                InsertUnRepeatMsg(sToConfirm, gsi_t_principal);
+                                InsertUnRepeatMsg(sToConfirm, "杨俊杰");
                                 if (OverIncomeMoney > 1000) //大于1000元时加送通知
-                                    InsertUnRepeatMsg(sToConrim, "何静");
+                                    InsertUnRepeatMsg(sToConfirm, "何静");
                             }
                         }
                         else if ("FR".Equals(FactoryName))
@@ -833,11 +832,11 @@ namespace cn.com.wq.ashen.Main
                             // principal and three fixed recipients.
                             if (OverIncomeMoney > 1000) //大于1000元通知老板
                             {
-                                sToConrim = gsi_da_purchase + " 采购 " + gpc_t_name + " " + gmc_t_type + " " + gmc_t_spec + " " + gmc_t_colorNo + " " + decimal.Round(gsd_d_num, 1).ToString() + gmc_t_unit + "，累计入库" + decimal.Round(gmid_d_num, 1).ToString() + gmc_t_unit + "，超出" + decimal.Round((100 * OverRate), 1).ToString() + "% " + decimal.Round(gmid_d_num - gsd_d_num, 1).ToString() + gmc_t_unit + " " + decimal.Round(OverIncomeMoney, 1).ToString() + "元";
-                                InsertUnRepeatMsg(sToConrim, gsi_t_principal);
-                                InsertUnRepeatMsg(sToConrim, "林芳");
-                                InsertUnRepeatMsg(sToConrim, "高翔");
-                                InsertUnRepeatMsg(sToConrim, "Emma");
+                                sToConfirm = gsi_da_purchase + " 采购 " + gpc_t_name + " " + gmc_t_type + " " + gmc_t_spec + " " + gmc_t_colorNo + " " + decimal.Round(gsd_d_num, 1).ToString() + gmc_t_unit + "，累计入库" + decimal.Round(gmid_d_num, 1).ToString() + gmc_t_unit + "，超出" + decimal.Round((100 * OverRate), 1).ToString() + "% " + decimal.Round(gmid_d_num - gsd_d_num, 1).ToString() + gmc_t_unit + " " + decimal.Round(OverIncomeMoney, 1).ToString() + "元";
+                                InsertUnRepeatMsg(sToConfirm, gsi_t_principal);
+                                InsertUnRepeatMsg(sToConfirm, "林芳");
+                                InsertUnRepeatMsg(sToConfirm, "高翔");
+                                InsertUnRepeatMsg(sToConfirm, "Emma");
                             }
                         }
                         else if ("LC".Equals(FactoryName))
@@ -855,18 +854,18 @@ namespace cn.com.wq.ashen.Main
                                 if (dsSafeStock.Tables["SafeStock"].Rows.Count > 0)
                                 {
                                     if (OverIncomeMoney > 10000) //超过10000元按照透支处罚共享同仁
-                                        sToConrim = gsi_da_purchase + " 常规材料采购 " + gpc_t_name + " " + gmc_t_type + " " + gmc_t_spec + " " + gmc_t_colorNo + " " + decimal.Round(gsd_d_num, 1).ToString() + gmc_t_unit + "，累计入库" + decimal.Round(gmid_d_num, 1).ToString() + gmc_t_unit + "，超出" + decimal.Round((100 * OverRate), 1).ToString() + "% " + decimal.Round(gmid_d_num - gsd_d_num, 1).ToString() + gmc_t_unit + " " + decimal.Round(OverIncomeMoney, 1).ToString() + "元";
+                                        sToConfirm = gsi_da_purchase + " 常规材料采购 " + gpc_t_name + " " + gmc_t_type + " " + gmc_t_spec + " " + gmc_t_colorNo + " " + decimal.Round(gsd_d_num, 1).ToString() + gmc_t_unit + "，累计入库" + decimal.Round(gmid_d_num, 1).ToString() + gmc_t_unit + "，超出" + decimal.Round((100 * OverRate), 1).ToString() + "% " + decimal.Round(gmid_d_num - gsd_d_num, 1).ToString() + gmc_t_unit + " " + decimal.Round(OverIncomeMoney, 1).ToString() + "元";
                                 }
                                 else
-                                    sToConrim = gsi_da_purchase + " 采购 " + gpc_t_name + " " + gmc_t_type + " " + gmc_t_spec + " " + gmc_t_colorNo + " " + decimal.Round(gsd_d_num, 1).ToString() + gmc_t_unit + "，累计入库" + decimal.Round(gmid_d_num, 1).ToString() + gmc_t_unit + "，超出" + decimal.Round((100 * OverRate), 1).ToString() + "% " + decimal.Round(gmid_d_num - gsd_d_num, 1).ToString() + gmc_t_unit + " " + decimal.Round(OverIncomeMoney, 1).ToString() + "元";
-                                if (!IsObjectNullOrEmpty(sToConrim))
+                                    sToConfirm = gsi_da_purchase + " 采购 " + gpc_t_name + " " + gmc_t_type + " " + gmc_t_spec + " " + gmc_t_colorNo + " " + decimal.Round(gsd_d_num, 1).ToString() + gmc_t_unit + "，累计入库" + decimal.Round(gmid_d_num, 1).ToString() + gmc_t_unit + "，超出" + decimal.Round((100 * OverRate), 1).ToString() + "% " + decimal.Round(gmid_d_num - gsd_d_num, 1).ToString() + gmc_t_unit + " " + decimal.Round(OverIncomeMoney, 1).ToString() + "元";
+                                if (!IsObjectNullOrEmpty(sToConfirm))
                                 {
-                                    InsertUnRepeatMsg(sToConrim, gsi_t_principal);
-                                    InsertUnRepeatMsg(sToConrim, "YYK");
-                                    InsertUnRepeatMsg(sToConrim, "Tony");
-                                    InsertUnRepeatMsg(sToConrim, "许晴");
-                                    InsertUnRepeatMsg(sToConrim, "马婷");
-                                    InsertUnRepeatMsg(sToConrim, "谢敏");
+                                    InsertUnRepeatMsg(sToConfirm, gsi_t_principal);
+                                    InsertUnRepeatMsg(sToConfirm, "YYK");
+                                    InsertUnRepeatMsg(sToConfirm, "Tony");
+                                    InsertUnRepeatMsg(sToConfirm, "许晴");
+                                    InsertUnRepeatMsg(sToConfirm, "马婷");
+                                    InsertUnRepeatMsg(sToConfirm, "谢敏");
                                 }
                             }
                         }
@@ -875,12 +874,12 @@ namespace cn.com.wq.ashen.Main
                     if ("RL".Equals(FactoryName))
                     {
                         //首匹下机提醒机长
-                        DataSet dsMachineFirtConfirm = new DataSet();
+                        DataSet dsMachineFirstConfirm = new DataSet();
                         // RL only. Production is grouped by principal, order, code, colour and
                         // unit name, keeping the earliest date. Only groups whose first date
                         // equals one of the last three days are kept.
-                        sqlHelper.Execute("select A.goi_t_principal,A.goi_t_code,A.gpl_t_code,A.gpl_t_colorNo,A.gul_t_name,A.gbp_d_date from (select gh_order_info.goi_t_principal,gh_order_info.goi_t_code,gh_order_detail.gpl_t_code,gh_order_detail.gpl_t_colorNo,gh_unit_list.gul_t_name,min(gbp_d_date) as gbp_d_date from gh_barcode_produce left outer join gh_unit_list on gh_unit_list.gul_a_id = gh_barcode_produce.gul_a_id left outer join gh_order_info on gh_order_info.goi_a_id = gh_barcode_produce.goi_a_id left outer join gh_order_detail on gh_order_detail.goi_a_id = gh_barcode_produce.goi_a_id and gh_order_detail.gpl_a_id = gh_barcode_produce.gpl_a_id where gh_barcode_produce.goi_a_id > 0 group by gh_order_info.goi_t_principal,gh_order_info.goi_t_code,gh_order_detail.gpl_t_code,gh_order_detail.gpl_t_colorNo,gh_unit_list.gul_t_name) A where A.gbp_d_date = '" + DateTime.Now.AddDays(-1).ToString("yyyy-MM-dd") + "' or A.gbp_d_date = '" + DateTime.Now.AddDays(-2).ToString("yyyy-MM-dd") + "' or A.gbp_d_date = '" + DateTime.Now.AddDays(-3).ToString("yyyy-MM-dd") + "' ", dsMachineFirtConfirm, "MachineFirtConfirm");
-                        foreach (DataRow dr in dsMachineFirtConfirm.Tables["MachineFirtConfirm"].Rows)
+                        sqlHelper.Execute("select A.goi_t_principal,A.goi_t_code,A.gpl_t_code,A.gpl_t_colorNo,A.gul_t_name,A.gbp_d_date from (select gh_order_info.goi_t_principal,gh_order_info.goi_t_code,gh_order_detail.gpl_t_code,gh_order_detail.gpl_t_colorNo,gh_unit_list.gul_t_name,min(gbp_d_date) as gbp_d_date from gh_barcode_produce left outer join gh_unit_list on gh_unit_list.gul_a_id = gh_barcode_produce.gul_a_id left outer join gh_order_info on gh_order_info.goi_a_id = gh_barcode_produce.goi_a_id left outer join gh_order_detail on gh_order_detail.goi_a_id = gh_barcode_produce.goi_a_id and gh_order_detail.gpl_a_id = gh_barcode_produce.gpl_a_id where gh_barcode_produce.goi_a_id > 0 group by gh_order_info.goi_t_principal,gh_order_info.goi_t_code,gh_order_detail.gpl_t_code,gh_order_detail.gpl_t_colorNo,gh_unit_list.gul_t_name) A where A.gbp_d_date = '" + DateTime.Now.AddDays(-1).ToString("yyyy-MM-dd") + "' or A.gbp_d_date = '" + DateTime.Now.AddDays(-2).ToString("yyyy-MM-dd") + "' or A.gbp_d_date = '" + DateTime.Now.AddDays(-3).ToString("yyyy-MM-dd") + "' ", dsMachineFirstConfirm, "MachineFirstConfirm");
+                        foreach (DataRow dr in dsMachineFirstConfirm.Tables["MachineFirstConfirm"].Rows)
                         {
                             string goi_t_principal = string.Empty;
                             string goi_t_code = string.Empty, gpl_t_code = string.Empty, gpl_t_colorNo = string.Empty, gul_t_name = string.Empty;
@@ -900,9 +899,9 @@ namespace cn.com.wq.ashen.Main
                                 gbp_d_date = (DateTime)dr["gbp_d_date"];
 
                             //确认首匹提示信息
-                            sToConrim = gul_t_name + " " + goi_t_code + " " + gpl_t_code + " " + gpl_t_colorNo + " " + gbp_d_date.ToString("yyyy-MM-dd") + "首匹下机，请确认";
-                            CheckMsgRepeat(sToConrim);
-                            sToConrim = string.Empty;
+                            sToConfirm = gul_t_name + " " + goi_t_code + " " + gpl_t_code + " " + gpl_t_colorNo + " " + gbp_d_date.ToString("yyyy-MM-dd") + "首匹下机，请确认";
+                            CheckMsgRepeat(sToConfirm);
+                            sToConfirm = string.Empty;
                         }
                     }
 
@@ -935,12 +934,12 @@ namespace cn.com.wq.ashen.Main
 
                         // Each delivery window has its own text, so a detail gets at most one
                         // reminder per window and recipient.
-                        sToConrim = goi_t_code + " " + gpl_t_code + " " + gpl_t_colorNo + " " + decimal.Round(god_d_num, 1).ToString() + gpl_t_unit + "\r\n" + "倒计时15天后出货，请排机"; //通知生管
-                        InsertUnRepeatMsg(sToConrim, goi_t_principal);
+                        sToConfirm = goi_t_code + " " + gpl_t_code + " " + gpl_t_colorNo + " " + decimal.Round(god_d_num, 1).ToString() + gpl_t_unit + "\r\n" + "倒计时15天后出货，请排机"; //通知生管
+                        InsertUnRepeatMsg(sToConfirm, goi_t_principal);
                         if ("RL".Equals(FactoryName))
-                            InsertUnRepeatMsg(sToConrim, "陈浩");
+                            InsertUnRepeatMsg(sToConfirm, "陈浩");
                         else if ("LC".Equals(FactoryName))
-                            InsertUnRepeatMsg(sToConrim, "Lulu");
+                            InsertUnRepeatMsg(sToConfirm, "Lulu");
                     }
 
                     DataSet dsDeliveryPlan7 = new DataSet();
@@ -966,12 +965,12 @@ namespace cn.com.wq.ashen.Main
                         if (!IsObjectNullOrEmpty(dr6["goi_t_principal"]))
                             goi_t_principal = dr6["goi_t_principal"].ToString();
 
-                        sToConrim = goi_t_code + " " + gpl_t_code + " " + gpl_t_colorNo + " " + decimal.Round(god_d_num, 1).ToString() + gpl_t_unit + "\r\n" + "倒计时7天后出货，请排机"; //通知生管
-                        InsertUnRepeatMsg(sToConrim, goi_t_principal);
+                        sToConfirm = goi_t_code + " " + gpl_t_code + " " + gpl_t_colorNo + " " + decimal.Round(god_d_num, 1).ToString() + gpl_t_unit + "\r\n" + "倒计时7天后出货，请排机"; //通知生管
+                        InsertUnRepeatMsg(sToConfirm, goi_t_principal);
                         if ("RL".Equals(FactoryName))
-                            InsertUnRepeatMsg(sToConrim, "陈浩");
+                            InsertUnRepeatMsg(sToConfirm, "陈浩");
                         else if ("LC".Equals(FactoryName))
-                            InsertUnRepeatMsg(sToConrim, "Lulu");
+                            InsertUnRepeatMsg(sToConfirm, "Lulu");
                     }
 
                     DataSet dsDeliveryPlan3 = new DataSet();
@@ -998,15 +997,15 @@ namespace cn.com.wq.ashen.Main
                         if (!IsObjectNullOrEmpty(dr6["goi_t_principal"]))
                             goi_t_principal = dr6["goi_t_principal"].ToString();
 
-                        sToConrim = goi_t_code + " " + gpl_t_code + " " + gpl_t_colorNo + " " + decimal.Round(god_d_num, 1).ToString() + gpl_t_unit + "\r\n" + "倒计时3天后出货，请排机"; //通知生管
-                        InsertUnRepeatMsg(sToConrim, goi_t_principal);
+                        sToConfirm = goi_t_code + " " + gpl_t_code + " " + gpl_t_colorNo + " " + decimal.Round(god_d_num, 1).ToString() + gpl_t_unit + "\r\n" + "倒计时3天后出货，请排机"; //通知生管
+                        InsertUnRepeatMsg(sToConfirm, goi_t_principal);
                         if ("RL".Equals(FactoryName))
-                            InsertUnRepeatMsg(sToConrim, "陈浩");
+                            InsertUnRepeatMsg(sToConfirm, "陈浩");
                         else if ("LC".Equals(FactoryName))
-                            InsertUnRepeatMsg(sToConrim, "Lulu");
+                            InsertUnRepeatMsg(sToConfirm, "Lulu");
                     }
                     // Cleared for the invoice section, which appends to this string.
-                    sToConrim = string.Empty;
+                    sToConfirm = string.Empty;
 
                     #region 半成品督导检验
                     if ("RL".Equals(FactoryName))
@@ -1037,11 +1036,11 @@ namespace cn.com.wq.ashen.Main
                             if (!IsObjectNullOrEmpty(dr["ExamineBadpointRate"]))
                                 ExamineBadpointRate = decimal.Parse(dr["ExamineBadpointRate"].ToString());
 
-                            sToConrim = gqqd_t_machine + " " + gqqd_t_people + " " + gpl_t_code + " " + gped_d_productExamine.ToString("yyyy-MM-dd") + " " + decimal.Round(ExamineBadpointRate, 1).ToString() + "疵点/万针，疵点超标请确认"; //通知机长、外机长
-                            InsertUnRepeatMsg(sToConrim, "冯志远");
-                            InsertUnRepeatMsg(sToConrim, "何静");
+                            sToConfirm = gqqd_t_machine + " " + gqqd_t_people + " " + gpl_t_code + " " + gped_d_productExamine.ToString("yyyy-MM-dd") + " " + decimal.Round(ExamineBadpointRate, 1).ToString() + "疵点/万针，疵点超标请确认"; //通知机长、外机长
+                            InsertUnRepeatMsg(sToConfirm, "冯志远");
+                            InsertUnRepeatMsg(sToConfirm, "何静");
                         }
-                        sToConrim = string.Empty;
+                        sToConfirm = string.Empty;
                     }
 
                     if ("RL".Equals(FactoryName))
@@ -1071,11 +1070,11 @@ namespace cn.com.wq.ashen.Main
                             if (!IsObjectNullOrEmpty(dr["ExamineBadpointRate"]))
                                 ExamineBadpointRate = decimal.Parse(dr["ExamineBadpointRate"].ToString());
 
-                            sToConrim = gqqd_t_machine + " " + gqqd_t_people + " " + gpl_t_code + " " + gped_d_productExamine.ToString("yyyy-MM-dd") + " " + decimal.Round(ExamineBadpointRate, 1).ToString() + "疵点/万针，疵点超标请确认"; //通知机长、外机长
-                            InsertUnRepeatMsg(sToConrim, "孙雅琴");
-                            InsertUnRepeatMsg(sToConrim, "何静");
+                            sToConfirm = gqqd_t_machine + " " + gqqd_t_people + " " + gpl_t_code + " " + gped_d_productExamine.ToString("yyyy-MM-dd") + " " + decimal.Round(ExamineBadpointRate, 1).ToString() + "疵点/万针，疵点超标请确认"; //通知机长、外机长
+                            InsertUnRepeatMsg(sToConfirm, "孙雅琴");
+                            InsertUnRepeatMsg(sToConfirm, "何静");
                         }
-                        sToConrim = string.Empty;
+                        sToConfirm = string.Empty;
                     }
                     #endregion
                 }
@@ -1084,7 +1083,7 @@ namespace cn.com.wq.ashen.Main
                 if (DateTime.Now.Day == 1 || DateTime.Now.Day == 20)
                 {
                     // Runs on the 1st and 20th, Sundays included, because it sits outside the
-                    // Sunday block. sToConrim is empty here on every path. Selects shipments after
+                    // Sunday block. sToConfirm is empty here on every path. Selects shipments after
                     // a fixed cutoff, shipped more than two months ago with no invoice amount,
                     // excluding the sample and scrap customers. Totals are per customer, largest
                     // first.
@@ -1101,20 +1100,20 @@ namespace cn.com.wq.ashen.Main
                             gpod_n_Amount = decimal.Parse(dr["gpod_n_Amount"].ToString());
 
                         // All customers go into one message, one line each.
-                        sToConrim = sToConrim + gcl_t_code + " " + decimal.Round(gpod_n_Amount, 2).ToString() + "元 超期2个月未开票" + "\r\n";
+                        sToConfirm = sToConfirm + gcl_t_code + " " + decimal.Round(gpod_n_Amount, 2).ToString() + "元 超期2个月未开票" + "\r\n";
                     }
 
                     // Only RL posts, to two fixed recipients, without the repeat check.
-                    if (!string.Empty.Equals(sToConrim))
+                    if (!string.Empty.Equals(sToConfirm))
                     {
                         if ("RL".Equals(FactoryName))
                         {
                             sqlHelper.Execute("insert into gh_produce_message(gpm_d_post,gpm_t_people,gpm_t_department,gpm_t_machine,gpl_t_code,gpl_t_colorNo,gpm_t_message,gpm_i_state,gpm_a_parent_id) " +
-                                "values(getDate(),'企业小助手','星河织造','钱总','','','" + EscapeSql(sToConrim) + "',1,0)");
+                                "values(getDate(),'企业小助手','星河织造','钱总','','','" + EscapeSql(sToConfirm) + "',1,0)");
                             sqlHelper.Execute("insert into gh_produce_message(gpm_d_post,gpm_t_people,gpm_t_department,gpm_t_machine,gpl_t_code,gpl_t_colorNo,gpm_t_message,gpm_i_state,gpm_a_parent_id) " +
-                                "values(getDate(),'企业小助手','星河织造','何静','','','" + EscapeSql(sToConrim) + "',1,0)");
+                                "values(getDate(),'企业小助手','星河织造','何静','','','" + EscapeSql(sToConfirm) + "',1,0)");
                         }
-                        sToConrim = string.Empty;
+                        sToConfirm = string.Empty;
                     }
 
                     //开票提醒（客户归口）
@@ -1135,8 +1134,7 @@ namespace cn.com.wq.ashen.Main
 
                         if (!IsObjectNullOrEmpty(dr["gpo_da_outcome"]))
                         {
-                            DateTime now4 = (DateTime)dr["gpo_da_outcome"];
-                            gpo_da_outcome = now4.ToString("yyyy-MM-dd");
+                            gpo_da_outcome = ((DateTime)dr["gpo_da_outcome"]).ToString("yyyy-MM-dd");
                         }
                         if (!IsObjectNullOrEmpty(dr["gcl_t_code"]))
                             gcl_t_code = dr["gcl_t_code"].ToString();
@@ -1158,19 +1156,19 @@ namespace cn.com.wq.ashen.Main
 
                     foreach (string name in messageBoard)
                     {
-                        sToConrim = string.Empty;
+                        sToConfirm = string.Empty;
 
                         foreach (string detail in messageBoardDetail)
                         {
                             if (detail.Contains(name))
-                                sToConrim = sToConrim + detail + "\r\n";
+                                sToConfirm = sToConfirm + detail + "\r\n";
                         }
-                        if (!string.Empty.Equals(sToConrim))
+                        if (!string.Empty.Equals(sToConfirm))
                         {
                             if ("RL".Equals(FactoryName))
                             {
                                 sqlHelper.Execute("insert into gh_produce_message(gpm_d_post,gpm_t_people,gpm_t_department,gpm_t_machine,gpl_t_code,gpl_t_colorNo,gpm_t_message,gpm_i_state,gpm_a_parent_id) " +
-                                                    "values(getDate(),'企业小助手','星河织造','" + EscapeSql(name) + "','','','" + EscapeSql(sToConrim) + "',1,0)");
+                                                    "values(getDate(),'企业小助手','星河织造','" + EscapeSql(name) + "','','','" + EscapeSql(sToConfirm) + "',1,0)");
                             }
                         }
                     }
@@ -1201,7 +1199,7 @@ namespace cn.com.wq.ashen.Main
 
                     foreach (string name in messageBoard)
                     {
-                        sToConrim = string.Empty;
+                        sToConfirm = string.Empty;
 
                         // DataTable.Select escapes quotes by doubling them, as T-SQL does, so
                         // EscapeSql fits here as well.
@@ -1219,17 +1217,17 @@ namespace cn.com.wq.ashen.Main
                             if (!IsObjectNullOrEmpty(drCustomerDevelopment["SaleMonth"]))
                                 SaleMonth = drCustomerDevelopment["SaleMonth"].ToString();
 
-                            sToConrim = sToConrim + gcl_t_code + " " + SaleMonthDevelepment + " " + SaleMonth + "\r\n";
+                            sToConfirm = sToConfirm + gcl_t_code + " " + SaleMonthDevelepment + " " + SaleMonth + "\r\n";
                         }
 
-                        if (!string.Empty.Equals(sToConrim))
+                        if (!string.Empty.Equals(sToConfirm))
                         {
                             if ("RL".Equals(FactoryName))
                             {
                                 // Only RL posts. One message per principal lists every customer
                                 // and season due this month.
                                 sqlHelper.Execute("insert into gh_produce_message(gpm_d_post,gpm_t_people,gpm_t_department,gpm_t_machine,gpl_t_code,gpl_t_colorNo,gpm_t_message,gpm_i_state,gpm_a_parent_id) " +
-                                                    "values(getDate(),'企业小助手','星河织造','" + EscapeSql(name) + "','','','" + EscapeSql(sToConrim) + "',1,0)");
+                                                    "values(getDate(),'企业小助手','星河织造','" + EscapeSql(name) + "','','','" + EscapeSql(sToConfirm) + "',1,0)");
                             }
                         }
                     }
