@@ -29,14 +29,14 @@ namespace cn.com.wq.ashen.Main
                 // The skin name kept in Tag is what OnPaintStyleClick applies.
                 item.Tag = skinCont.SkinName;
                 item.ItemClick += new ItemClickEventHandler(OnPaintStyleClick);
-                bool itemOrNot = false;
+                bool isListed = false;
                 // Skips skins already listed by caption, so the style menu never gets duplicate
                 // entries.
                 foreach (BarItemLink link in barSubItem1.ItemLinks)
                 {
-                    if (link.Caption.Equals(item.Tag)) { itemOrNot = true; }
+                    if (link.Caption.Equals(item.Tag)) { isListed = true; }
                 }
-                if (!itemOrNot) { barSubItem1.ItemLinks.Add(item); }
+                if (!isListed) { barSubItem1.ItemLinks.Add(item); }
             }
 
             ribbon.Minimized = true;

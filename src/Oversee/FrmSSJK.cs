@@ -17,7 +17,7 @@ namespace cn.com.wq.ashen.Oversee
         /// Original label geometry as "x,y,w,h" strings, keyed by the label control and filled once
         /// in Load.
         /// </summary>
-        private Hashtable buttonSizeParameters = new Hashtable(); 
+        private Hashtable labelSizeParameters = new Hashtable(); 
 
         //设置表格图片的位置
         private int pictureX = -1;
@@ -77,7 +77,7 @@ namespace cn.com.wq.ashen.Oversee
                     // back by ChangeControlLocation. Hashtable.Add throws on a repeated key, so
                     // this must run only once per form.
                     String str = c.Location.X + "," + c.Location.Y + "," + c.Size.Width + "," + c.Size.Height ;
-                    buttonSizeParameters.Add(c, str);
+                    labelSizeParameters.Add(c, str);
                 }
                 
             }
@@ -87,7 +87,7 @@ namespace cn.com.wq.ashen.Oversee
                 {
                     String str = c.Location.X + "," + c.Location.Y + "," + c.Size.Width + "," + c.Size.Height;
                     
-                    buttonSizeParameters.Add(c, str);
+                    labelSizeParameters.Add(c, str);
                 }
                 
             }
@@ -97,7 +97,7 @@ namespace cn.com.wq.ashen.Oversee
                 {
                     String str = c.Location.X + "," + c.Location.Y + "," + c.Size.Width + "," + c.Size.Height;
                     
-                    buttonSizeParameters.Add(c, str);
+                    labelSizeParameters.Add(c, str);
                 }
                 
             }
@@ -107,7 +107,7 @@ namespace cn.com.wq.ashen.Oversee
                 {
                     String str = c.Location.X + "," + c.Location.Y + "," + c.Size.Width + "," + c.Size.Height;
                     
-                    buttonSizeParameters.Add(c, str);
+                    labelSizeParameters.Add(c, str);
                 }
                 
             }
@@ -117,7 +117,7 @@ namespace cn.com.wq.ashen.Oversee
                 {
                     String str = c.Location.X + "," + c.Location.Y + "," + c.Size.Width + "," + c.Size.Height;
                     
-                    buttonSizeParameters.Add(c, str);
+                    labelSizeParameters.Add(c, str);
                 }
                 
             }
@@ -671,11 +671,11 @@ namespace cn.com.wq.ashen.Oversee
                             int dian = -1;
                             if (stationParams[0] != null)
                             {
-                                zhan = int.Parse(stationParams[0].ToString());
+                                zhan = int.Parse(stationParams[0]);
                             }
                             if (stationParams[1] != null)
                             {
-                                dian = int.Parse(stationParams[1].ToString());
+                                dian = int.Parse(stationParams[1]);
                             }
                             FreshZhanDian(helper, zhan, dian);
                         }
@@ -770,7 +770,7 @@ namespace cn.com.wq.ashen.Oversee
             {
                 if (c is LabelControl)
                 {
-                    String str = (string)buttonSizeParameters[c];
+                    String str = (string)labelSizeParameters[c];
                     // If SizeChanged fires before Load has filled the table, the lookup gives null
                     // and the label is left where it is.
                     if (!String.IsNullOrEmpty(str))
@@ -794,7 +794,7 @@ namespace cn.com.wq.ashen.Oversee
             {
                 if (c is LabelControl)
                 {
-                    String str = (string)buttonSizeParameters[c];
+                    String str = (string)labelSizeParameters[c];
                     if (!String.IsNullOrEmpty(str))
                     {
                         String[] position = str.Split(new char[] { ',' });
@@ -812,7 +812,7 @@ namespace cn.com.wq.ashen.Oversee
             {
                 if (c is LabelControl)
                 {
-                    String str = (string)buttonSizeParameters[c];
+                    String str = (string)labelSizeParameters[c];
                     if (!String.IsNullOrEmpty(str))
                     {
                         String[] position = str.Split(new char[] { ',' });
@@ -831,7 +831,7 @@ namespace cn.com.wq.ashen.Oversee
             {
                 if (c is LabelControl)
                 {
-                    String str = (string)buttonSizeParameters[c];
+                    String str = (string)labelSizeParameters[c];
                     if (!String.IsNullOrEmpty(str))
                     {
                         String[] position = str.Split(new char[] { ',' });
@@ -849,7 +849,7 @@ namespace cn.com.wq.ashen.Oversee
             {
                 if (c is LabelControl)
                 {
-                    String str = (string)buttonSizeParameters[c];
+                    String str = (string)labelSizeParameters[c];
                     if (!String.IsNullOrEmpty(str))
                     {
                         String[] position = str.Split(new char[] { ',' });
