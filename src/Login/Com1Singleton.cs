@@ -24,7 +24,7 @@ namespace cn.com.wq.ashen.Login
         // 串口事件线程写入、发送方法清除和读取，故用同步包装
         private ArrayList bufferReceiveList = ArrayList.Synchronized(new ArrayList());                      // 通讯接收的信息
 
-        public bool isAvailable = true;                                                                     // 此托单独写操作控制信息
+        public bool isAvailable = true;                                                                     // 串口是否空闲，收发期间为 false
         public Hashtable machinePinHashTable = new Hashtable();                                             // 机台号和CODYSYS-PIN码的哈希关系
         public Hashtable icCardHashTable = new Hashtable();                                                 // 机台号和温湿度读取对象的哈希关系
 
@@ -60,7 +60,7 @@ namespace cn.com.wq.ashen.Login
             try {
                 while (oSerialPort.BytesToRead > 0)                                         // 中断处理
                 {
-                    bufferReceiveList.Add((byte)oSerialPort.ReadByte());                    // 读取写的路口的数据
+                    bufferReceiveList.Add((byte)oSerialPort.ReadByte());                    // 读取串口收到的数据
                 }
             }
             catch (Exception)
@@ -75,7 +75,7 @@ namespace cn.com.wq.ashen.Login
         /// </summary>
         /// <param name="sCommandToSend">发送的命令</param>
         /// <param name="nCount">发送命令的次数</param>
-        /// <returns>返回条发送命令而收到的返回命令</returns>
+        /// <returns>返回为发送命令而收到的返回命令</returns>
         // 看板与温湿度两个线程共用 COM1：同时调用的须等前一次收发结束，否则回复混在一起
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         public string GetReceiveCommand(string sCommandToSend, int nCount, int nDelayCount)

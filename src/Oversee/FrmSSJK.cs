@@ -137,7 +137,7 @@ namespace cn.com.wq.ashen.Oversee
         }
 
         /// <summary>
-        /// 刷新账面图形数据
+        /// 刷新画面图形数据
         /// </summary>
         private void FreshGraphics(Boolean isActivated)
         {

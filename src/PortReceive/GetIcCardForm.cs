@@ -162,8 +162,8 @@ namespace cn.com.wq.ashen.PortReceive
                 {
                     try
                     {
-                        int nWetnessControlState = -1;  //当前湿度启停状态，-1表述无指示，1表示开启，0表示关闭
-                        int nSetWetnessControl = -1;    //设定启停状态，-1表述无指示，1表示开启，0表示关闭
+                        int nWetnessControlState = -1;  //当前湿度启停状态，-1表示无指示，1表示开启，0表示关闭
+                        int nSetWetnessControl = -1;    //设定启停状态，-1表示无指示，1表示开启，0表示关闭
 
                         IcCard oIcCard = icCardHashTable[i + "#"] as IcCard;
 
